@@ -9,10 +9,6 @@ namespace GenericHid
 {
     public partial class DaliForm : Form
     {
-        internal static FrmDT8Seting DT8SetForm;
-        internal static HelpForm HelpForm;
-        internal static DataLogForm dataForm;
-
         /*Board Operation*/
         private Hid MyHid = new Hid();
 

@@ -60,17 +60,17 @@ namespace GenericHid
             textBoxDaliCommandsResponseHex.Text = "";
             //addr计算
             if (radioButtonDaliAddressBroadcast.Checked)
-                daliAddressByte = (byte)(daliCmd[cmdIndex].daliCommandAddr | 0XFE);
+                daliAddressByte = (byte)(daliCmd[cmdIndex].u8CmdType | 0XFE);
             else if (radioButtonDaliAddressGroup.Checked)
-                daliAddressByte = (byte)(daliCmd[cmdIndex].daliCommandAddr | ((byte)(0x1E & ((byte)numericUpDownDaliCommandGroup.Value) * 2)) | 0x80);
+                daliAddressByte = (byte)(daliCmd[cmdIndex].u8CmdType | ((byte)(0x1E & ((byte)numericUpDownDaliCommandGroup.Value) * 2)) | 0x80);
             else
-                daliAddressByte = (byte)(daliCmd[cmdIndex].daliCommandAddr | (byte)(0x7E & ((byte)numericUpDownDaliCommandAddress.Value) * 2));
+                daliAddressByte = (byte)(daliCmd[cmdIndex].u8CmdType | (byte)(0x7E & ((byte)numericUpDownDaliCommandAddress.Value) * 2));
 
             //opt
-            if (daliCmd[cmdIndex].daliValueExpected)
-                daliCodeByte = (byte)(daliCmd[cmdIndex].daliCommandCode | GetDecStringToInt(textBoxDaliCommandsValueDec.Text));
+            if (daliCmd[cmdIndex].isInputCmd)
+                daliCodeByte = (byte)(daliCmd[cmdIndex].u8CmdValue | GetDecStringToInt(textBoxDaliCommandsValueDec.Text));
             else
-                daliCodeByte = daliCmd[cmdIndex].daliCommandCode;
+                daliCodeByte = (byte)daliCmd[cmdIndex].u8CmdValue;
 
 
             textBoxDaliCommandsSendDec.Text = daliAddressByte.ToString() + " " + daliCodeByte.ToString();
@@ -78,7 +78,7 @@ namespace GenericHid
 
             try
             {
-                if (daliCmd[cmdIndex].daliResponseExpected)
+                if (daliCmd[cmdIndex].isQueryCmd)
                 {
                     WriteToDali_ReturnResponse(daliAddressByte, daliCodeByte, out daliResponseByte, out daliResoultByte);
                     // Result codes from WriteToDali_ReturnResponse. Only 2 carries a valid
@@ -105,7 +105,7 @@ namespace GenericHid
                 {
                     // Configuration commands only take effect when the same frame is received
                     // twice in a row.
-                    if (daliCmd[cmdIndex].daliCMDRepeat)
+                    if (daliCmd[cmdIndex].isNeedRepeat)
                     {
                         WriteToDali(daliAddressByte, daliCodeByte);
                         WriteToDali(daliAddressByte, daliCodeByte);

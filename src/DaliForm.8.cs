@@ -93,7 +93,7 @@ namespace GenericHid
             hScrollBar_color_ct_value.Value = ct;
             textBox_color_ct_value.Text = ct.ToString();
             this.button_show_color.BackColor = Color.FromArgb(R, G, B);
-            MessageBox.Show(UserMessage.Dt8Form_read_message);
+            MessageBox.Show(MessageBox.Dt8Form_read_message);
 
         }
 
@@ -168,7 +168,7 @@ namespace GenericHid
             hScrollBar_Y.Value = Y * 1000 / 65535;
             textBox_Y.Text = y.ToString("0.000");
             if (y == 1) textBox_Y.Text = "MASK";
-            MessageBox.Show(UserMessage.Dt8Form_read_message);
+            MessageBox.Show(MessageBox.Dt8Form_read_message);
 
 
         }
@@ -202,7 +202,7 @@ namespace GenericHid
             {
                 dali.RGBWSetScene(Address_PageGloable_DT8Color, index, (byte)level, R, G, B, W, A, ct);
             }
-            MessageBox.Show(UserMessage.Dt8Form_save_message);
+            MessageBox.Show(MessageBox.Dt8Form_save_message);
         }
 
         /// <summary>

@@ -257,7 +257,7 @@ namespace GenericHid
 
             // MessageBox.Show blocks until the user answers; the owner is closed afterwards in
             // every non-throwing path.
-            DialogResult res = MessageBox.Show(f, text, caption, buttons);
+            DialogResult res = System.Windows.Forms.MessageBox.Show(f, text, caption, buttons);
 
             f.Close();
             return res;
@@ -341,7 +341,7 @@ namespace GenericHid
             // let MessageForm watch for activate message
             f.WatchForActivate = true;
 
-            DialogResult res = MessageBox.Show(f, text, caption, buttons, icon,
+            DialogResult res = System.Windows.Forms.MessageBox.Show(f, text, caption, buttons, icon,
                 defaultButton);
 
             f.Close();
