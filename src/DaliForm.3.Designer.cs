@@ -1203,6 +1203,23 @@ namespace GenericHid
             // 
             this.CB_GlobalSetExtendFade_Multiply.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(255)))), ((int)(((byte)(0)))));
             this.CB_GlobalSetExtendFade_Multiply.FormattingEnabled = true;
+            this.CB_GlobalSetExtendFade_Multiply.Items.AddRange(new object[] {
+            "x1",
+            "x2",
+            "x3",
+            "x4",
+            "x5",
+            "x6",
+            "x7",
+            "x8",
+            "x9",
+            "x10",
+            "x11",
+            "x12",
+            "x13",
+            "x14",
+            "x15",
+            "x16"});
             this.CB_GlobalSetExtendFade_Multiply.Location = new System.Drawing.Point(319, 199);
             this.CB_GlobalSetExtendFade_Multiply.Margin = new System.Windows.Forms.Padding(4);
             this.CB_GlobalSetExtendFade_Multiply.Name = "CB_GlobalSetExtendFade_Multiply";
@@ -1215,6 +1232,12 @@ namespace GenericHid
             this.CB_GlobalSetExtendFade_BaseTime.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(255)))), ((int)(((byte)(0)))));
             this.CB_GlobalSetExtendFade_BaseTime.ForeColor = System.Drawing.SystemColors.WindowText;
             this.CB_GlobalSetExtendFade_BaseTime.FormattingEnabled = true;
+            this.CB_GlobalSetExtendFade_BaseTime.Items.AddRange(new object[] {
+            "0 (0ms)",
+            "1 (100ms)",
+            "2 (1s)",
+            "3 (10s)",
+            "4 (1min)"});
             this.CB_GlobalSetExtendFade_BaseTime.Location = new System.Drawing.Point(167, 199);
             this.CB_GlobalSetExtendFade_BaseTime.Margin = new System.Windows.Forms.Padding(4);
             this.CB_GlobalSetExtendFade_BaseTime.Name = "CB_GlobalSetExtendFade_BaseTime";
@@ -1250,6 +1273,22 @@ namespace GenericHid
             // 
             this.CB_GlobalSetFadeRate.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CB_GlobalSetFadeRate.FormattingEnabled = true;
+            this.CB_GlobalSetFadeRate.Items.AddRange(new object[] {
+            "1 (358/s)",
+            "2 (253/s)",
+            "3 (179/s)",
+            "4 (127/s)",
+            "5 (89.4/s)",
+            "6 (63.3/s)",
+            "7 (44.7/s)",
+            "8 (31.6/s)",
+            "9 (22.4/s)",
+            "10 (15.8/s)",
+            "11 (11.2/s)",
+            "12 (7.9/s)",
+            "13 (5.6/s)",
+            "14 (4.0/s)",
+            "15 (2.8/s)"});
             this.CB_GlobalSetFadeRate.Location = new System.Drawing.Point(311, 145);
             this.CB_GlobalSetFadeRate.Margin = new System.Windows.Forms.Padding(4);
             this.CB_GlobalSetFadeRate.Name = "CB_GlobalSetFadeRate";

@@ -33,8 +33,8 @@ namespace GenericHid
             {
                 numericUpDownDaliCommandGroup.Enabled = true;
                 numericUpDownDaliCommandAddress.Enabled = false;
-                Address_PageDALICMD = (byte)Nud_ParametersGroup.Value;//20180418
-                Address_PageDALICMD = (byte)((Address_PageParameters << 1) | 0x80);//20180418
+                Address_PageDALICMD = (byte)numericUpDownDaliCommandGroup.Value;//20180418
+                Address_PageDALICMD = (byte)((Address_PageDALICMD << 1) | 0x80);//20180418
             }
             else
             {

@@ -47,6 +47,23 @@ namespace GenericHid
             // 
             this.CB_GlobalSetFadeTime.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CB_GlobalSetFadeTime.FormattingEnabled = true;
+            this.CB_GlobalSetFadeTime.Items.AddRange(new object[] {
+            "0 (no fade)",
+            "1 (0.7s)",
+            "2 (1.0s)",
+            "3 (1.4s)",
+            "4 (2.0s)",
+            "5 (2.8s)",
+            "6 (4.0s)",
+            "7 (5.7s)",
+            "8 (8.0s)",
+            "9 (11.3s)",
+            "10 (16s)",
+            "11 (22.6s)",
+            "12 (32s)",
+            "13 (45.3s)",
+            "14 (64s)",
+            "15 (90.5s)"});
             this.CB_GlobalSetFadeTime.Location = new System.Drawing.Point(107, 145);
             this.CB_GlobalSetFadeTime.Margin = new System.Windows.Forms.Padding(4);
             this.CB_GlobalSetFadeTime.Name = "CB_GlobalSetFadeTime";

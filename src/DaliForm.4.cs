@@ -339,12 +339,10 @@ namespace GenericHid
                 {
 
                     GlobalLedxButton[LongAddrIndex].BackColor = System.Drawing.Color.Yellow;
-                    // The DT8 query uses the running count tempsmallshortaddr, not LongAddrIndex.
-                    // The two values only match when the present addresses are contiguous from 0.
-                    bool DT8Result = DALIC_QueryDT8(tempsmallshortaddr);
+                    bool DT8Result = DALIC_QueryDT8(LongAddrIndex);
                     if (DT8Result == true)
                     {
-                        GlobalLedxButton[tempsmallshortaddr].BackgroundImage = GenericHid.Properties.Resources.DT8;
+                        GlobalLedxButton[LongAddrIndex].BackgroundImage = GenericHid.Properties.Resources.DT8;
                     }
                     GlobalLedxButton[LongAddrIndex].Update();
 

@@ -617,7 +617,7 @@ namespace GenericHid
         {
             byte WriteAck = 0;
             byte ReadAck = 0;
-            WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 167, out WriteAck, out ReadAck);
+            WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 169, out WriteAck, out ReadAck);
             if (2 == ReadAck)
             {
                 // Only a reply counts as YES here. Any other ReadAck, including one with no
@@ -635,8 +635,7 @@ namespace GenericHid
         {
             byte WriteAck = 0;
             byte ReadAck = 0;
-            // This sends the same query 167 as the control gear failure button. Whatever byte
-            // comes back is shown as the device type.
+            // Whatever byte comes back is shown as the device type.
             WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 167, out WriteAck, out ReadAck);
             if (2 == ReadAck)
             {

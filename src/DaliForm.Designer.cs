@@ -57,6 +57,7 @@ namespace GenericHid
             this.Rbt_ScenesLinearCurve.TabStop = true;
             this.Rbt_ScenesLinearCurve.Text = "Linear curve";
             this.Rbt_ScenesLinearCurve.UseVisualStyleBackColor = true;
+            this.Rbt_ScenesLinearCurve.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
 
             this.Rbt_ScenesLogCurve.AutoSize = true;
             this.Rbt_ScenesLogCurve.Checked = true;
@@ -68,6 +69,7 @@ namespace GenericHid
             this.Rbt_ScenesLogCurve.TabStop = true;
             this.Rbt_ScenesLogCurve.Text = "Logarithmic curve";
             this.Rbt_ScenesLogCurve.UseVisualStyleBackColor = true;
+            this.Rbt_ScenesLogCurve.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
 
             this.label97.AutoSize = true;
             this.label97.Location = new System.Drawing.Point(913, 356);
@@ -576,6 +578,23 @@ namespace GenericHid
             0});
 
             this.nCombobox_SceneNumber.FormattingEnabled = true;
+            this.nCombobox_SceneNumber.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13",
+            "14",
+            "15"});
             this.nCombobox_SceneNumber.Location = new System.Drawing.Point(181, 32);
             this.nCombobox_SceneNumber.Margin = new System.Windows.Forms.Padding(4);
             this.nCombobox_SceneNumber.Name = "nCombobox_SceneNumber";

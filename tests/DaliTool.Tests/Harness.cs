@@ -18,11 +18,12 @@ namespace GenericHid.Tests
     /// </summary>
     internal sealed class StandIn : IDisposable
     {
-        public readonly string DevicePath = "/tmp/dali-test-" + Guid.NewGuid().ToString("N");
+        public readonly string DevicePath;
         private readonly Process socat;
 
-        public StandIn(int gear, int dt8, int seed)
+        public StandIn(int gear, int dt8, int seed, string devicePath = null)
         {
+            DevicePath = devicePath ?? "/tmp/dali-test-" + Guid.NewGuid().ToString("N");
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DaliMaster.exe");
             ProcessStartInfo start = new ProcessStartInfo("socat",
                 "PTY,link=" + DevicePath + ",raw,echo=0 \"EXEC:mono " + exe + " " + gear + " " + dt8 + " " + seed + "\"");
@@ -41,7 +42,8 @@ namespace GenericHid.Tests
         {
             if (!socat.HasExited)
             {
-                socat.Kill();
+                // TERM lets socat end the stand-in and remove the device link.
+                Process.Start("kill", "-TERM " + socat.Id).WaitForExit();
                 socat.WaitForExit();
             }
         }
@@ -194,8 +196,8 @@ namespace GenericHid.Tests
     /// </summary>
     internal sealed class App : IDisposable
     {
-        public readonly StandIn Master;
-        public readonly DaliForm Form;
+        public StandIn Master;
+        public DaliForm Form;
 
         public App(int gear = 3, int dt8 = 1, int seed = 7)
         {
@@ -203,8 +205,31 @@ namespace GenericHid.Tests
             Dialogs.Answer = DialogResult.OK;
             Master = new StandIn(gear, dt8, seed);
             Environment.SetEnvironmentVariable("DALI_DEVICE", Master.DevicePath);
+            Open();
+        }
+
+        /// <summary>
+        /// Starts the main window again on the same bus, as a user restarting the program.
+        /// </summary>
+        public void Reopen()
+        {
+            Close();
+            Open();
+        }
+
+        private void Open()
+        {
             Form = Ui.Run(() => { DaliForm form = new DaliForm(); form.Show(); return form; });
             Wait.Until(() => Text("masterLink") == MessageBox.masterLink_ready);
+        }
+
+        private void Close()
+        {
+            Ui.Run(() =>
+            {
+                typeof(DaliForm).GetMethod("CloseCommunications", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, null);
+                Form.Dispose();
+            });
         }
 
         public T Get<T>(string name) where T : Control
@@ -222,9 +247,47 @@ namespace GenericHid.Tests
             Ui.Run(() => change(Form.Controls.Find(name, true)[0]));
         }
 
+        /// <summary>
+        /// Clicks a button, bringing its tab page to the front first as a user does.
+        /// </summary>
         public void Click(string name)
         {
-            Ui.Run(() => ((Button)Form.Controls.Find(name, true)[0]).PerformClick());
+            Ui.Run(() =>
+            {
+                Control button = Form.Controls.Find(name, true)[0];
+                for (Control parent = button.Parent; parent != null; parent = parent.Parent)
+                {
+                    if (parent is TabPage)
+                    {
+                        ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+                    }
+                }
+                ((IButtonControl)button).PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// Selects the LED button of a short address.
+        /// </summary>
+        public void SelectLed(int shortAddress)
+        {
+            Click("led" + shortAddress);
+            Thread.Sleep(SystemInformation.DoubleClickTime + 50);
+        }
+
+        /// <summary>
+        /// The rows of the data log window.
+        /// </summary>
+        public List<string> LogRows()
+        {
+            return Ui.Run(() =>
+            {
+                Application.DoEvents();
+                ListView list = (ListView)Shared<Form>("dataForm").Controls.Find("listViewFrames", true)[0];
+                return list.Items.Cast<ListViewItem>()
+                    .Select(item => string.Join("|", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(sub => sub.Text)))
+                    .ToList();
+            });
         }
 
         /// <summary>
@@ -236,10 +299,26 @@ namespace GenericHid.Tests
             return Ui.Run(() => info.Invoke(Form, args));
         }
 
+        /// <summary>
+        /// A form that DaliForm keeps in a static field: dataForm, HelpForm or DT8SetForm.
+        /// </summary>
+        public static T Shared<T>(string name)
+        {
+            return (T)typeof(DaliForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        }
+
         public T Field<T>(string name)
         {
             FieldInfo info = typeof(DaliForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
             return Ui.Run(() => (T)info.GetValue(Form));
+        }
+
+        /// <summary>
+        /// Runs code against the form on its own thread.
+        /// </summary>
+        public void Do(Action<DaliForm> action)
+        {
+            Ui.Run(() => action(Form));
         }
 
         /// <summary>
@@ -283,11 +362,7 @@ namespace GenericHid.Tests
 
         public void Dispose()
         {
-            Ui.Run(() =>
-            {
-                typeof(DaliForm).GetMethod("CloseCommunications", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, null);
-                Form.Dispose();
-            });
+            Close();
             Master.Dispose();
         }
     }
