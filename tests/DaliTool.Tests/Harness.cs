@@ -237,6 +237,17 @@ namespace GenericHid.Tests
             return Ui.Run(() => (T)Form.Controls.Find(name, true)[0]);
         }
 
+        /// <summary>
+        /// A fresh working folder, where the program writes its Log folder.
+        /// </summary>
+        public static string NewWorkingFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "dali-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            Environment.CurrentDirectory = folder;
+            return folder;
+        }
+
         public string Text(string name)
         {
             return Ui.Run(() => Form.Controls.Find(name, true)[0].Text);
@@ -354,10 +365,33 @@ namespace GenericHid.Tests
             return found;
         }
 
+        /// <summary>
+        /// The short address of the first gear that answers as the given device type.
+        /// </summary>
+        public int AddressOfType(int deviceType)
+        {
+            for (int i = 0; i < 64; i++)
+            {
+                if (Ask(i, 0x99) == deviceType)
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// Waits for the address task that a click started on a worker thread to end.
+        /// </summary>
+        public void WaitForAddressTask()
+        {
+            Wait.Until(() => Ui.Run(() => Form.Controls.Find("Btn_GlobalDetectAddress", true)[0].Enabled));
+        }
+
         public void Detect()
         {
             Click("Btn_GlobalDetectAddress");
-            Wait.Until(() => Ui.Run(() => Form.Controls.Find("Btn_GlobalDetectAddress", true)[0].Enabled));
+            WaitForAddressTask();
         }
 
         public void Dispose()
