@@ -237,9 +237,12 @@ namespace GenericHid
                         flagScanSuccess = true;
                         scanFailCnt = 0;
                         compareCnt = 0;
-                        Pbar_GlobalTaskAdressProgress.Value = 0;
-                        Label_GlobleAddressTaskInfo.Text = MessageBox.scanDevice_Label_GlobleAddressTaskInfo_text + shortAddrCnt.ToString();
-                        Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                        Invoke((MethodInvoker)delegate
+                        {
+                            Pbar_GlobalTaskAdressProgress.Value = 0;
+                            Label_GlobleAddressTaskInfo.Text = MessageBox.scanDevice_Label_GlobleAddressTaskInfo_text + shortAddrCnt.ToString();
+                            Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                        });
                     }
                     else
                     {
@@ -253,23 +256,26 @@ namespace GenericHid
                         WriteToDali(0xA1, 0);
                         flagScanSuccess = false;
 
-                        Btn_GlobalScanAddress.Enabled = true;
-                        Btn_GlobalDetectAddress.Enabled = true;
-                        Btn_ExtendAddrAssign.Enabled = true;
+                        Invoke((MethodInvoker)delegate
+                        {
+                            Btn_GlobalScanAddress.Enabled = true;
+                            Btn_GlobalDetectAddress.Enabled = true;
+                            Btn_ExtendAddrAssign.Enabled = true;
 
-                        Pbar_GlobalTaskAdressProgress.Visible = false;
-                        Label_GlobleAddressTaskInfo.Visible = false;
-                        Label_GlobleAddressTaskProgressInfo.Visible = false;
+                            Pbar_GlobalTaskAdressProgress.Visible = false;
+                            Label_GlobleAddressTaskInfo.Visible = false;
+                            Label_GlobleAddressTaskProgressInfo.Visible = false;
+                        });
 
                         // failCnt shows whether the scan ended normally or because verification
                         // kept failing.
                         if (failCnt < 10)
                         {
-                            MessageBox.Show(MessageBox.scanDevice_success_found + shortAddrCnt.ToString() + MessageBox.scanDevice_success_device);
+                            ShowOnUi(() => MessageBox.Show(MessageBox.scanDevice_success_found + shortAddrCnt.ToString() + MessageBox.scanDevice_success_device));
                         }
                         else
                         {
-                            MessageBox.Show(MessageBox.scanDevice_error);
+                            ShowOnUi(() => MessageBox.Show(MessageBox.scanDevice_error));
                         }
                         WriteLog("Found " + shortAddrCnt.ToString() + " device altogether");
                     }
@@ -300,8 +306,11 @@ namespace GenericHid
                         compareCnt++;
                         // There are 24 search steps, so the bar ends at 24*100/25 = 96%. It is set
                         // to 100% after the search.
-                        Pbar_GlobalTaskAdressProgress.Value = (compareCnt * 100) / 25;
-                        Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                        Invoke((MethodInvoker)delegate
+                        {
+                            Pbar_GlobalTaskAdressProgress.Value = (compareCnt * 100) / 25;
+                            Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                        });
                         lastAddr = highAddr;
 
                         // Bits are tried from the most significant down: 0x80, 0x40 … 0x01.
@@ -322,8 +331,11 @@ namespace GenericHid
                     for (j = 0; j <= 7; j++)
                     {
                         compareCnt++;
-                        Pbar_GlobalTaskAdressProgress.Value = (compareCnt * 100) / 25;
-                        Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                        Invoke((MethodInvoker)delegate
+                        {
+                            Pbar_GlobalTaskAdressProgress.Value = (compareCnt * 100) / 25;
+                            Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                        });
                         lastAddr = middleAddr;
 
                         middleAddr |= (byte)(1 << (7 - j));
@@ -342,8 +354,11 @@ namespace GenericHid
                     for (j = 0; j <= 7; j++)
                     {
                         compareCnt++;
-                        Pbar_GlobalTaskAdressProgress.Value = (compareCnt * 100) / 25;
-                        Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                        Invoke((MethodInvoker)delegate
+                        {
+                            Pbar_GlobalTaskAdressProgress.Value = (compareCnt * 100) / 25;
+                            Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                        });
                         lastAddr = lowAddr;
 
                         lowAddr |= (byte)(1 << (7 - j));
@@ -391,8 +406,11 @@ namespace GenericHid
 
                     //*-*-*-*-* 二进制查找结束 *-*-*-*-*/
                     compareCnt = 0;
-                    Pbar_GlobalTaskAdressProgress.Value = 100;
-                    Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                    Invoke((MethodInvoker)delegate
+                    {
+                        Pbar_GlobalTaskAdressProgress.Value = 100;
+                        Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                    });
                     // The found address is written back in all three bytes. PROGRAM SHORT ADDRESS
                     // then reaches only the device whose random address matches.
                     sendSearchAddr(0xB5, lowAddr);
@@ -435,13 +453,13 @@ namespace GenericHid
                         // WITHDRAW (0xAB) takes the addressed device out of later COMPARE rounds,
                         // so the next pass finds the next-lowest random address.
                         WriteToDali(0xAB, 0);
-                        GlobalLedxButton[shortAddrCnt].BackColor = Color.Green;
+                        Invoke((MethodInvoker)delegate { GlobalLedxButton[shortAddrCnt].BackColor = Color.Green; });
                         dt8Flag = DALIC_QueryDT8(shortAddrCnt);
                         if (dt8Flag)
                         {
-                            GlobalLedxButton[shortAddrCnt].BackgroundImage = GenericHid.Properties.Resources.DT8;
+                            Invoke((MethodInvoker)delegate { GlobalLedxButton[shortAddrCnt].BackgroundImage = GenericHid.Properties.Resources.DT8; });
                         }
-                        GlobalLedxButton[shortAddrCnt].Update();
+                        Invoke((MethodInvoker)delegate { GlobalLedxButton[shortAddrCnt].Update(); });
                         led_flag[shortAddrCnt] = true;
                         // Short addresses are given out in order from 0, and only after the
                         // read-back matches.
@@ -461,44 +479,56 @@ namespace GenericHid
             for (byte i = 0; i < 64; i++)
             {
                 // Each short address 0–63 is queried. The bar reaches 100% at i = 63.
-                Pbar_GlobalTaskAdressProgress.Value = ((i + 1) * 100) / 64;
-                Label_GlobleAddressTaskInfo.Text = MessageBox.detectDevice_Label_GlobleAddressTaskInfo_text + i.ToString();
-                Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                Invoke((MethodInvoker)delegate
+                {
+                    Pbar_GlobalTaskAdressProgress.Value = ((i + 1) * 100) / 64;
+                    Label_GlobleAddressTaskInfo.Text = MessageBox.detectDevice_Label_GlobleAddressTaskInfo_text + i.ToString();
+                    Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                });
                 byte checkValue = DALIC_QueryDevicePresent(i);
                 // Only result 2 is shown as present (yellow). Result 3 is shown steel blue and
                 // reported, and both count as occupied in led_flag.
                 if (2 == checkValue)//at present
                 {
-                    GlobalLedxButton[i].BackColor = Color.Yellow;
+                    Invoke((MethodInvoker)delegate { GlobalLedxButton[i].BackColor = Color.Yellow; });
                     bool dt8Flag = DALIC_QueryDT8(i);
                     if (dt8Flag)
                     {
-                        GlobalLedxButton[i].BackgroundImage = GenericHid.Properties.Resources.DT8;
+                        Invoke((MethodInvoker)delegate { GlobalLedxButton[i].BackgroundImage = GenericHid.Properties.Resources.DT8; });
                     }
-                    GlobalLedxButton[i].Update();
+                    Invoke((MethodInvoker)delegate { GlobalLedxButton[i].Update(); });
                     led_flag[i] = true;
                 }
                 else if (3 == checkValue)//history
                 {
-                    GlobalLedxButton[i].BackColor = Color.SteelBlue;
-                    GlobalLedxButton[i].Update();
+                    Invoke((MethodInvoker)delegate
+                    {
+                        GlobalLedxButton[i].BackColor = Color.SteelBlue;
+                        GlobalLedxButton[i].Update();
+                    });
                     led_flag[i] = true;
-                    MessageBox.Show(MessageBox.detectDevice_error + i.ToString() + "!");
+                    ShowOnUi(() => MessageBox.Show(MessageBox.detectDevice_error + i.ToString() + "!"));
                 }
                 else
                 {
-                    GlobalLedxButton[i].BackColor = Color.Gray;
-                    GlobalLedxButton[i].Update();
+                    Invoke((MethodInvoker)delegate
+                    {
+                        GlobalLedxButton[i].BackColor = Color.Gray;
+                        GlobalLedxButton[i].Update();
+                    });
                     led_flag[i] = false;
                 }
             }
-            Btn_GlobalScanAddress.Enabled = true;
-            Btn_GlobalDetectAddress.Enabled = true;
-            Btn_ExtendAddrAssign.Enabled = true;
+            Invoke((MethodInvoker)delegate
+            {
+                Btn_GlobalScanAddress.Enabled = true;
+                Btn_GlobalDetectAddress.Enabled = true;
+                Btn_ExtendAddrAssign.Enabled = true;
 
-            Label_GlobleAddressTaskInfo.Visible = false;
-            Label_GlobleAddressTaskProgressInfo.Visible = false;
-            Pbar_GlobalTaskAdressProgress.Visible = false;
+                Label_GlobleAddressTaskInfo.Visible = false;
+                Label_GlobleAddressTaskProgressInfo.Visible = false;
+                Pbar_GlobalTaskAdressProgress.Visible = false;
+            });
         }
         #endregion /////*-*/////
 

@@ -325,9 +325,12 @@ namespace GenericHid
             // shows 1% and index 63 shows 100%.
             for (LongAddrIndex = 0; LongAddrIndex < (byte)0x40; LongAddrIndex++)
             {
-                Pbar_GlobalTaskAdressProgress.Value = (LongAddrIndex + 1) * 100 / 64;
-                Label_GlobleAddressTaskInfo.Text = MessageBox.ExtendscanDevice_Label_GlobleAddressTaskInfo_text1 + LongAddrIndex.ToString();
-                Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                Invoke((MethodInvoker)delegate
+                {
+                    Pbar_GlobalTaskAdressProgress.Value = (LongAddrIndex + 1) * 100 / 64;
+                    Label_GlobleAddressTaskInfo.Text = MessageBox.ExtendscanDevice_Label_GlobleAddressTaskInfo_text1 + LongAddrIndex.ToString();
+                    Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                });
                 /* Check if the device is present */
                 byte result = DALIC_QueryDevicePresent(LongAddrIndex);
 
@@ -338,23 +341,26 @@ namespace GenericHid
                 if (0x02 == result)
                 {
 
-                    GlobalLedxButton[LongAddrIndex].BackColor = System.Drawing.Color.Yellow;
+                    Invoke((MethodInvoker)delegate { GlobalLedxButton[LongAddrIndex].BackColor = System.Drawing.Color.Yellow; });
                     bool DT8Result = DALIC_QueryDT8(LongAddrIndex);
                     if (DT8Result == true)
                     {
-                        GlobalLedxButton[LongAddrIndex].BackgroundImage = GenericHid.Properties.Resources.DT8;
+                        Invoke((MethodInvoker)delegate { GlobalLedxButton[LongAddrIndex].BackgroundImage = GenericHid.Properties.Resources.DT8; });
                     }
-                    GlobalLedxButton[LongAddrIndex].Update();
+                    Invoke((MethodInvoker)delegate { GlobalLedxButton[LongAddrIndex].Update(); });
 
                     led_flag[LongAddrIndex] = true;
                     tempsmallshortaddr += 1;
                 }
                 else if (0x03 == result)
                 {
-                    GlobalLedxButton[LongAddrIndex].BackColor = System.Drawing.Color.SteelBlue;
-                    GlobalLedxButton[LongAddrIndex].Update();
+                    Invoke((MethodInvoker)delegate
+                    {
+                        GlobalLedxButton[LongAddrIndex].BackColor = System.Drawing.Color.SteelBlue;
+                        GlobalLedxButton[LongAddrIndex].Update();
+                    });
                     led_flag[LongAddrIndex] = false;
-                    DialogResult dr = MessageBox.Show(MessageBox.ExtendscanDevice_error1 + LongAddrIndex.ToString() + MessageBox.ExtendscanDevice_error2, MessageBox.ExtendscanDevice_error3, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                    DialogResult dr = ShowOnUi(() => MessageBox.Show(MessageBox.ExtendscanDevice_error1 + LongAddrIndex.ToString() + MessageBox.ExtendscanDevice_error2, MessageBox.ExtendscanDevice_error3, MessageBoxButtons.OKCancel, MessageBoxIcon.Question));
                     if (dr == DialogResult.OK)
                     {
                         DeletDaliAddress(LongAddrIndex);
@@ -396,9 +402,12 @@ namespace GenericHid
                     blFindDevice = true;
                     scanloop = 0;
                     compareCnt = 0;
-                    Pbar_GlobalTaskAdressProgress.Value = 0;
-                    Label_GlobleAddressTaskInfo.Text = MessageBox.ExtendscanDevice_Label_GlobleAddressTaskInfo_text2 + tempsmallshortaddr.ToString();
-                    Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                    Invoke((MethodInvoker)delegate
+                    {
+                        Pbar_GlobalTaskAdressProgress.Value = 0;
+                        Label_GlobleAddressTaskInfo.Text = MessageBox.ExtendscanDevice_Label_GlobleAddressTaskInfo_text2 + tempsmallshortaddr.ToString();
+                        Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                    });
                 }
                 else
                 {
@@ -414,19 +423,22 @@ namespace GenericHid
                         // addressing mode, the buttons come back, and blFindDevice set false makes
                         // the code below break out of the while loop.
                         blFindDevice = false;
-                        Btn_GlobalScanAddress.Enabled = true;
-                        Btn_GlobalDetectAddress.Enabled = true;
-                        Btn_ExtendAddrAssign.Enabled = true;
-                        Pbar_GlobalTaskAdressProgress.Visible = false;
-                        Label_GlobleAddressTaskInfo.Visible = false;
-                        Label_GlobleAddressTaskProgressInfo.Visible = false;
+                        Invoke((MethodInvoker)delegate
+                        {
+                            Btn_GlobalScanAddress.Enabled = true;
+                            Btn_GlobalDetectAddress.Enabled = true;
+                            Btn_ExtendAddrAssign.Enabled = true;
+                            Pbar_GlobalTaskAdressProgress.Visible = false;
+                            Label_GlobleAddressTaskInfo.Visible = false;
+                            Label_GlobleAddressTaskProgressInfo.Visible = false;
+                        });
                         if (devicelost >= 10)
                         {
-                            MessageBox.Show(MessageBox.ExtendscanDevice_error4);
+                            ShowOnUi(() => MessageBox.Show(MessageBox.ExtendscanDevice_error4));
                         }
                         else
                         {
-                            MessageBox.Show(MessageBox.ExtendscanDevice_Click_message1 + tempsmallshortaddr.ToString() + MessageBox.ExtendscanDevice_Click_message2);
+                            ShowOnUi(() => MessageBox.Show(MessageBox.ExtendscanDevice_Click_message1 + tempsmallshortaddr.ToString() + MessageBox.ExtendscanDevice_Click_message2));
                         }
                         WriteLog("Found " + tempsmallshortaddr.ToString() + " device altogether");
                     }
@@ -454,8 +466,11 @@ namespace GenericHid
                         // There are 24 bit steps, one per bit of the search address, against a
                         // divisor of 25, so the bar reads at most 96% here and is set to 100 after
                         // the loop.
-                        Pbar_GlobalTaskAdressProgress.Value = (compareCnt * 100) / 25;
-                        Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                        Invoke((MethodInvoker)delegate
+                        {
+                            Pbar_GlobalTaskAdressProgress.Value = (compareCnt * 100) / 25;
+                            Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                        });
                         byte reset_bit = tempH;
                         tempH |= (byte)(1 << (7 - i));
                         sendSearchAddr(0xB1, tempH);
@@ -476,8 +491,11 @@ namespace GenericHid
                     for (i = 0; i < 8; i++)
                     {
                         compareCnt++;
-                        Pbar_GlobalTaskAdressProgress.Value = (compareCnt * 100) / 25;
-                        Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                        Invoke((MethodInvoker)delegate
+                        {
+                            Pbar_GlobalTaskAdressProgress.Value = (compareCnt * 100) / 25;
+                            Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                        });
                         byte reset_bit = tempM;
                         tempM |= (byte)(1 << (7 - i));
                         sendSearchAddr(0xB3, tempM);
@@ -496,8 +514,11 @@ namespace GenericHid
                     for (i = 0; i < 8; i++)
                     {
                         compareCnt++;
-                        Pbar_GlobalTaskAdressProgress.Value = (compareCnt * 100) / 25;
-                        Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                        Invoke((MethodInvoker)delegate
+                        {
+                            Pbar_GlobalTaskAdressProgress.Value = (compareCnt * 100) / 25;
+                            Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                        });
                         byte reset_bit = tempL;
                         tempL |= (byte)(1 << (7 - i));
                         sendSearchAddr(0xB5, (byte)tempL);
@@ -540,8 +561,11 @@ namespace GenericHid
                         }
                     }
                     compareCnt = 0;
-                    Pbar_GlobalTaskAdressProgress.Value = 100;
-                    Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                    Invoke((MethodInvoker)delegate
+                    {
+                        Pbar_GlobalTaskAdressProgress.Value = 100;
+                        Label_GlobleAddressTaskProgressInfo.Text = Pbar_GlobalTaskAdressProgress.Value.ToString() + "%";
+                    });
 
                     // Loads the final search address so that only the device whose random address
                     // matches it will accept the short address.
@@ -606,8 +630,11 @@ namespace GenericHid
                     // Withdraw takes the addressed device out of later compare() replies, so the
                     // next pass finds a different device.
                     WriteToDali(0xAB, 0);	//withdraw
-                    GlobalLedxButton[shortaddr].BackColor = System.Drawing.Color.Green;
-                    GlobalLedxButton[shortaddr].Update();
+                    Invoke((MethodInvoker)delegate
+                    {
+                        GlobalLedxButton[shortaddr].BackColor = System.Drawing.Color.Green;
+                        GlobalLedxButton[shortaddr].Update();
+                    });
                     led_flag[shortaddr] = true;
                     tempsmallshortaddr += 1;
                     // A successful assignment resets the run of consecutive failures.
@@ -616,12 +643,15 @@ namespace GenericHid
                 else
                     break;
             }
-            Btn_GlobalScanAddress.Enabled = true;
-            Btn_GlobalDetectAddress.Enabled = true;
-            Btn_ExtendAddrAssign.Enabled = true;
-            Label_GlobleAddressTaskInfo.Visible = false;
-            Label_GlobleAddressTaskProgressInfo.Visible = false;
-            Pbar_GlobalTaskAdressProgress.Visible = false;
+            Invoke((MethodInvoker)delegate
+            {
+                Btn_GlobalScanAddress.Enabled = true;
+                Btn_GlobalDetectAddress.Enabled = true;
+                Btn_ExtendAddrAssign.Enabled = true;
+                Label_GlobleAddressTaskInfo.Visible = false;
+                Label_GlobleAddressTaskProgressInfo.Visible = false;
+                Pbar_GlobalTaskAdressProgress.Visible = false;
+            });
         }
         private void Btn_ExtendAddrAssign_Click(object sender, EventArgs e)
         {

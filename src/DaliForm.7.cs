@@ -810,8 +810,11 @@ namespace GenericHid
             tmp = "";
             for (i = 0; i < 64; i++)
             {
-                Lb_DALICMDLossPro.Text = "Detect Device:" + i.ToString();
-                Lb_DALICMDLossPro.Update();
+                Invoke((MethodInvoker)delegate
+                {
+                    Lb_DALICMDLossPro.Text = "Detect Device:" + i.ToString();
+                    Lb_DALICMDLossPro.Update();
+                });
                 NotPresentFlg = DALIC_QueryDevicePresent((byte)(i));
                 if (2 == NotPresentFlg)
                 {
@@ -868,7 +871,7 @@ namespace GenericHid
 
         private void DALIDevice_LossAddrTest()
         {
-            Lb_DALICMDLossPro.Visible = true;
+            Invoke((MethodInvoker)delegate { Lb_DALICMDLossPro.Visible = true; });
             // This loop never exits. It stops only when the process ends, which a background
             // thread allows.
             while (true)
@@ -876,8 +879,11 @@ namespace GenericHid
 
                 //Delay to power on.
                 int m_time_tmp = (int)Nud_PageDALICMDPowerONTIME.Value;
-                Lb_DALICMDLossPro.Text = "PowerONTime:" + m_time_tmp.ToString();
-                Lb_DALICMDLossPro.Update();
+                Invoke((MethodInvoker)delegate
+                {
+                    Lb_DALICMDLossPro.Text = "PowerONTime:" + m_time_tmp.ToString();
+                    Lb_DALICMDLossPro.Update();
+                });
                 ControlRelayStatus(0xff);
                 // The time is given in seconds, so it is multiplied by 1000 to get milliseconds
                 // for Sleep.
@@ -887,8 +893,11 @@ namespace GenericHid
                 TaskLossAddrssDetect();
                 //Power off delay.
                 m_time_tmp = (int)Nud_PageDALICMDPowerOFFTIME.Value;
-                Lb_DALICMDLossPro.Text = "PowerOFFTime:" + m_time_tmp.ToString();
-                Lb_DALICMDLossPro.Update();
+                Invoke((MethodInvoker)delegate
+                {
+                    Lb_DALICMDLossPro.Text = "PowerOFFTime:" + m_time_tmp.ToString();
+                    Lb_DALICMDLossPro.Update();
+                });
                 ControlRelayStatus(0x00);
                 Thread.Sleep((m_time_tmp * 1000));
             }

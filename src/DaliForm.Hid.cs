@@ -75,15 +75,39 @@ namespace GenericHid
                     {
                     }
                 }
-                if (myDeviceDetected)
-                {
-                    masterLink.Text = MessageBox.masterLink_ready;
-                }
-                else
-                {
-                    MessageBox.Show(MessageBox.DaliForm_Load);
-                }
-                return myDeviceDetected;
+            }
+            if (myDeviceDetected)
+            {
+                ShowMasterLink(MessageBox.masterLink_ready);
+            }
+            else
+            {
+                ShowOnUi(() => MessageBox.Show(MessageBox.DaliForm_Load));
+            }
+            return myDeviceDetected;
+        }
+
+        /// <summary>
+        /// Shows a message box on the UI thread, also for the scans on their worker threads:
+        /// under Mono a modal box that a worker thread shows can hang when it closes.
+        /// </summary>
+        private DialogResult ShowOnUi(Func<DialogResult> show)
+        {
+            return InvokeRequired ? (DialogResult)Invoke(show) : show();
+        }
+
+        /// <summary>
+        /// Shows the link state; a worker thread hands it to the UI thread.
+        /// </summary>
+        private void ShowMasterLink(String text)
+        {
+            if (masterLink.InvokeRequired)
+            {
+                masterLink.BeginInvoke((MethodInvoker)delegate { masterLink.Text = text; });
+            }
+            else
+            {
+                masterLink.Text = text;
             }
         }
 
@@ -114,9 +138,13 @@ namespace GenericHid
         /// </summary>
         private Byte[] TransferReport(Byte request, Byte addr, Byte data)
         {
+            if (!myDeviceDetected && !FindTheHid())
+            {
+                return null;
+            }
             lock (deviceLock)
             {
-                if (!myDeviceDetected && !FindTheHid())
+                if (fileStreamDeviceData == null)
                 {
                     return null;
                 }
@@ -129,7 +157,7 @@ namespace GenericHid
                 catch (IOException)
                 {
                     CloseCommunications();
-                    masterLink.Text = MessageBox.masterLink_removed;
+                    ShowMasterLink(MessageBox.masterLink_removed);
                     return null;
                 }
             }
@@ -157,7 +185,7 @@ namespace GenericHid
             LogFrame(addr, (byte)cmd, null);
             if (report[1] != Hid.RequestSend)
             {
-                MessageBox.Show(MessageBox.WriteDaliCommand);
+                ShowOnUi(() => MessageBox.Show(MessageBox.WriteDaliCommand));
             }
         }
 
@@ -176,7 +204,7 @@ namespace GenericHid
             }
             if (report[1] != Hid.RequestQuery)
             {
-                MessageBox.Show(MessageBox.WriteDaliCommand);
+                ShowOnUi(() => MessageBox.Show(MessageBox.WriteDaliCommand));
             }
             else
             {
@@ -194,19 +222,19 @@ namespace GenericHid
             Byte[] report = TransferReport(Hid.RequestRelay, 0x00, state);
             if (report != null && report[1] != Hid.RequestRelay)
             {
-                MessageBox.Show(MessageBox.ControlRelayStatus);
+                ShowOnUi(() => MessageBox.Show(MessageBox.ControlRelayStatus));
             }
         }
 
         /// <summary>
         /// Shows an exception with the module and method it came from.
         /// </summary>
-        public static void DisplayException(String moduleName, Exception e)
+        public void DisplayException(String moduleName, Exception e)
         {
             String message = MessageBox.DisplayException_message_message + e.Message + "\r\n"
                 + MessageBox.DisplayException_message_module + moduleName + "\r\n"
                 + MessageBox.DisplayException_message_method + e.TargetSite;
-            MessageBox.Show(message, MessageBox.DisplayException_caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ShowOnUi(() => MessageBox.Show(message, MessageBox.DisplayException_caption, MessageBoxButtons.OK, MessageBoxIcon.Error));
         }
     }
 }

@@ -49,6 +49,7 @@ namespace GenericHid
 
         public void ACTIVATE(byte addr)
         {
+            ENABLE_DEVICE_TYPE(8);
             DaliForm.dataForm.type = "AppExt DT8";
             DaliForm.dataForm.command = "ACTIVATE";
             write((byte)(addr | 0x01), Convert.ToByte("11100010", 2));    //ACTIVATE (EXT 227)

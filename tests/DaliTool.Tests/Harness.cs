@@ -94,7 +94,6 @@ namespace GenericHid.Tests
     internal static class Dialogs
     {
         private static readonly ConcurrentQueue<string> seen = new ConcurrentQueue<string>();
-        private static readonly HashSet<Form> handled = new HashSet<Form>();
         /// <summary>
         /// The button a user presses in a message box; OK unless a test says otherwise.
         /// </summary>
@@ -107,38 +106,50 @@ namespace GenericHid.Tests
             thread.Start();
         }
 
+        /// <summary>
+        /// Notes each modal box or dialog once when it opens, then answers it every few polls
+        /// until it is gone: an answer given before its modal loop runs would be lost.
+        /// </summary>
         private static void Watch()
         {
+            Dictionary<Form, int> open = new Dictionary<Form, int>();
             while (true)
             {
                 Thread.Sleep(20);
-                Form[] forms;
+                List<Form> modal;
                 try
                 {
-                    forms = Application.OpenForms.Cast<Form>().ToArray();
+                    modal = Application.OpenForms.Cast<Form>().Where(f => f != null && f.Modal && f.Visible).ToList();
                 }
                 catch (InvalidOperationException)
                 {
                     continue;
                 }
-                foreach (Form form in forms)
+                foreach (Form gone in open.Keys.Except(modal).ToList())
                 {
-                    if (form == null || !form.Modal || !form.Visible || handled.Contains(form))
+                    open.Remove(gone);
+                }
+                foreach (Form form in modal)
+                {
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    int polls;
+                    if (!open.TryGetValue(form, out polls))
+                    {
+                        seen.Enqueue(text != null ? (string)text.GetValue(form) : form.Name + ": " + form.Text);
+                    }
+                    open[form] = ++polls;
+                    if (polls % 10 != 5)
                     {
                         continue;
                     }
-                    handled.Add(form);
-                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     if (text != null)
                     {
-                        seen.Enqueue((string)text.GetValue(form));
                         DialogResult answer = Answer;
                         form.BeginInvoke((MethodInvoker)(() => form.DialogResult = answer));
                     }
                     else
                     {
-                        seen.Enqueue(form.Name + ": " + form.Text);
-                        form.BeginInvoke((MethodInvoker)(() => { handled.Remove(form); form.Close(); }));
+                        form.BeginInvoke((MethodInvoker)(() => form.Close()));
                     }
                 }
             }
