@@ -303,6 +303,9 @@ namespace GenericHid
             if (found == false)
             {
                 dataForm = new DataLogForm();
+                string selectedItem = language.SelectedItem.ToString();
+                if (selectedItem == "中文") selectedItem = "Chinese";
+                this.LanguageSwitch(dataForm, selectedItem);
                 dataForm.Show();
             }
         }

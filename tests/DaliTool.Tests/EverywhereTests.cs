@@ -30,6 +30,8 @@ namespace GenericHid.Tests
                         Ui.Run(() => App.Shared<Form>("dataForm").Text), MessageBox.masterLink_ready });
                     app.Click("SenceRead");
                     Assert.Contains("没有回应，请检查设备电源！", Dialogs.Take());
+                    app.Click("button_log");
+                    Assert.Equal("时间", Ui.Run(() => ((ListView)App.Shared<Form>("dataForm").Controls.Find("listViewFrames", true)[0]).Columns[0].Text));
                 }
                 finally
                 {

@@ -240,6 +240,10 @@ namespace GenericHid.Tests
             {
                 typeof(DaliForm).GetMethod("CloseCommunications", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, null);
                 Form.Dispose();
+                foreach (Form log in Application.OpenForms.OfType<DataLogForm>().ToArray())
+                {
+                    log.Dispose();
+                }
             });
         }
 
