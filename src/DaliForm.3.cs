@@ -59,7 +59,9 @@ namespace GenericHid
             textBoxDaliCommandsResponseDec.Text = "";
             textBoxDaliCommandsResponseHex.Text = "";
             //addr计算
-            if (radioButtonDaliAddressBroadcast.Checked)
+            if (daliCmd[cmdIndex].u8CmdType > 0x01)
+                daliAddressByte = (byte)daliCmd[cmdIndex].u8CmdType;
+            else if (radioButtonDaliAddressBroadcast.Checked)
                 daliAddressByte = (byte)(daliCmd[cmdIndex].u8CmdType | 0XFE);
             else if (radioButtonDaliAddressGroup.Checked)
                 daliAddressByte = (byte)(daliCmd[cmdIndex].u8CmdType | ((byte)(0x1E & ((byte)numericUpDownDaliCommandGroup.Value) * 2)) | 0x80);

@@ -432,7 +432,7 @@ namespace GenericHid
                 // does not stop the rest of the read.
                 if (noAnswerFg)
                 {
-                    MessageBox.Show("No answer,please check the connection  of ballast and DALI master!");
+                    MessageBox.Show(MessageBox.Btn_ParametersReadParameter_Click_message2);
                 }
             }
             else if (1 == ReadAck)

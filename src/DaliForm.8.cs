@@ -302,7 +302,7 @@ namespace GenericHid
             }
             if (found == false)
             {
-                dataForm = new DataLogForm();
+                if (dataForm == null || dataForm.IsDisposed) dataForm = new DataLogForm();
                 string selectedItem = language.SelectedItem.ToString();
                 if (selectedItem == "中文") selectedItem = "Chinese";
                 this.LanguageSwitch(dataForm, selectedItem);

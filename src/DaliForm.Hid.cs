@@ -211,7 +211,7 @@ namespace GenericHid
                 flag = report[2];
                 answer = report[3];
             }
-            LogFrame(addr, (byte)cmd, flag == (byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA ? answer.ToString("X2") : "No Answer");
+            LogFrame(addr, (byte)cmd, flag == (byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA ? answer.ToString("X2") : flag == 3 ? "Invalid Answer" : "No Answer");
         }
 
         /// <summary>

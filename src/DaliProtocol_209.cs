@@ -379,9 +379,9 @@ namespace GenericHid
         /// </summary>
         public void RGBWSetScene(byte addr, byte scene_id, byte level, byte r, byte g, byte b, byte w, Int32 x, Int32 y, Int32 ct)
         {
-            // Address 0xff reaches every fixture, so the user must confirm first. Cancelling
+            // Address 0xfe or 0xff reaches every fixture, so the user must confirm first. Cancelling
             // returns before any frame is sent.
-            if (addr == (byte)0xff)
+            if ((addr | 0x01) == 0xff)
             {
                 
                 System.Windows.Forms.DialogResult w_click = MessageBox.Show(MessageBox.DT8_write_message1, MessageBox.Btn_GlobalScanAddress_Click_message2, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question);
@@ -445,7 +445,7 @@ namespace GenericHid
         /// </summary>
         public void RGBWSetScene(byte addr, byte scene_id, byte level, byte r, byte g, byte b, byte w, byte a, Int32 ct)
         {
-            if (addr == (byte)0xff)
+            if ((addr | 0x01) == 0xff)
             {
                 System.Windows.Forms.DialogResult w_click = MessageBox.Show(MessageBox.DT8_write_message1, MessageBox.Btn_GlobalScanAddress_Click_message2, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question);
                 if (w_click != System.Windows.Forms.DialogResult.OK)

@@ -57,6 +57,21 @@ namespace GenericHid.Tests
                 Assert.Equal(2700, app.Get<HScrollBar>("hScrollBar_color_ct_value").Minimum);
                 Assert.Equal(6600, app.Get<HScrollBar>("hScrollBar_color_ct_value").Maximum);
                 Assert.Equal("22.89", app.Text("textBox_color_level_value"));
+
+                // A scene write to all lamps asks first; Cancel sends nothing, OK writes every lamp.
+                app.Set("radioButton_scene", c => ((RadioButton)c).Checked = true);
+                app.Set("radioButton_DT8_all", c => ((RadioButton)c).Checked = true);
+                Slide(app, 1, 2, 3, 4, 5, 5000, 99);
+                int before = app.LogRows().Count;
+                Dialogs.Answer = DialogResult.Cancel;
+                app.Click("button_color_write");
+                Assert.Contains(MessageBox.DT8_write_message1, Dialogs.Take());
+                Assert.Equal(before, app.LogRows().Count);
+                Assert.Equal(150, app.Ask(0, 0xB2));
+                Dialogs.Answer = DialogResult.OK;
+                app.Click("button_color_write");
+                Assert.Contains(MessageBox.DT8_write_message1, Dialogs.Take());
+                Assert.Equal(99, app.Ask(0, 0xB2));
             }
         }
 

@@ -52,6 +52,28 @@ namespace GenericHid.Tests
                 Choose(app, "32  RESET");
                 app.Click("buttonDaliCommandsSend");
                 Assert.Equal(254, app.Ask(0, 0xA0));
+
+                // A special command's address byte is its own type byte, whatever the target:
+                // TERMINATE to broadcast must not become broadcast OFF.
+                app.Set("radioButtonDaliAddressBroadcast", c => ((RadioButton)c).Checked = true);
+                Choose(app, "256 TERMINATE");
+                app.Click("buttonDaliCommandsSend");
+                Assert.Equal("A1 00", app.Text("textBoxDaliCommandsSendHex"));
+                Assert.Equal(254, app.Ask(0, 0xA0));
+
+                // INITIALISE and RANDOMISE go out twice; COMPARE and VERIFY SHORT ADDRESS show the YES.
+                app.Set("textBoxDaliCommandsValueDec", c => c.Text = "0");
+                foreach (string command in new[] { "258 INITIALISE", "260 COMPARE", "268 VERIFY SHORT ADDRESS", "259 RANDOMISE" })
+                {
+                    Choose(app, command);
+                    app.Click("buttonDaliCommandsSend");
+                    if (command.StartsWith("26"))
+                    {
+                        Assert.Equal(new[] { "OK", "FF" }, new[] { "textBoxDaliCommandsResponse", "textBoxDaliCommandsResponseHex" }.Select(app.Text).ToArray());
+                    }
+                }
+                string[] frames = app.LogRows().Select(row => row.Split('|')[4]).ToArray();
+                Assert.Equal(new[] { "A5 00", "A5 00", "A9 00", "B9 01", "A7 00", "A7 00" }, frames.Skip(frames.Length - 6));
             }
         }
 

@@ -66,26 +66,32 @@ namespace GenericHid.Tests
         [Fact]
         public void TheDataLogListsTheFramesAndTheirAnswers()
         {
-            using (App app = new App(1, 0))
+            using (App app = new App(2, 0))
             {
-                app.Click("button_log");
-                Form log = App.Shared<Form>("dataForm");
-                Assert.True(Ui.Run(() => log.Visible));
-                int before = app.LogRows().Count;
+                // Frames sent before the log window is first opened are listed in it.
+                app.Scan();
                 Ui.Run(() => UIDataServer.getInstance().getDaliDt8().DTR0(5));
                 app.Query(0xFF, 0xA1);
                 app.Query(0x01, 0xA1);
+                app.Query(0x51, 0xA1);
+                app.Click("button_log");
+                Form log = App.Shared<Form>("dataForm");
+                Assert.True(Ui.Run(() => log.Visible));
+                int before = app.LogRows().Count - 4;
+                Assert.True(before > 100);
                 string[] rows = app.LogRows().Skip(before).ToArray();
                 Assert.Matches(@"^\d\d:\d\d:\d\d\.\d{3}\|\*\|Special\|DTR0=5\(05\)\|A3 05\|$", rows[0]);
-                Assert.EndsWith("|Bcast|||FF A1|FE", rows[1]);
-                Assert.EndsWith("|A0|||01 A1|No Answer", rows[2]);
+                // Both gear answer the broadcast query: a collision, not "No Answer".
+                Assert.EndsWith("|Bcast|||FF A1|Invalid Answer", rows[1]);
+                Assert.EndsWith("|A0|||01 A1|FE", rows[2]);
+                Assert.EndsWith("|A40|||51 A1|No Answer", rows[3]);
 
                 Ui.Run(() => log.Close());
                 Assert.False(Ui.Run(() => log.Visible));
                 app.Click("button_log");
                 Assert.Same(log, App.Shared<Form>("dataForm"));
                 Assert.True(Ui.Run(() => log.Visible));
-                Assert.Equal(before + 3, app.LogRows().Count);
+                Assert.Equal(before + 4, app.LogRows().Count);
 
                 Thread worker = new Thread(() => app.Form.WriteToDali(0xFE, 10));
                 worker.Start();

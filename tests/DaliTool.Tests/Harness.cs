@@ -94,6 +94,10 @@ namespace GenericHid.Tests
     internal static class Dialogs
     {
         private static readonly ConcurrentQueue<string> seen = new ConcurrentQueue<string>();
+        /// <summary>
+        /// The button a user presses in a message box; OK unless a test says otherwise.
+        /// </summary>
+        public static DialogResult Answer = DialogResult.OK;
 
         public static void Start()
         {
@@ -140,7 +144,8 @@ namespace GenericHid.Tests
                     }
                     if (text != null)
                     {
-                        form.BeginInvoke((MethodInvoker)(() => form.DialogResult = DialogResult.OK));
+                        DialogResult answer = Answer;
+                        form.BeginInvoke((MethodInvoker)(() => form.DialogResult = answer));
                     }
                     else
                     {
@@ -208,6 +213,7 @@ namespace GenericHid.Tests
         public App(int gear = 3, int dt8 = 1, int seed = 7)
         {
             Dialogs.Take();
+            Dialogs.Answer = DialogResult.OK;
             Master = new StandIn(gear, dt8, seed);
             Environment.SetEnvironmentVariable("DALI_DEVICE", Master.DevicePath);
             Open();

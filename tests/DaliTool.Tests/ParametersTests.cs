@@ -39,6 +39,21 @@ namespace GenericHid.Tests
                 app.Set("Nud_ParametersAddress", c => ((NumericUpDown)c).Value = 9);
                 app.Click("Btn_ParametersReadParameter");
                 Assert.Contains("No answer,please check the device power and master linking status!", Dialogs.Take());
+
+                // The gear lose power halfway through the read: the warning comes in the chosen language.
+                app.Set("Nud_ParametersAddress", c => ((NumericUpDown)c).Value = 0);
+                app.Set("textBox17", c => c.Text = "");
+                app.Do(form => form.Controls.Find("textBox17", true)[0].TextChanged += (s, e) => form.ControlRelayStatus(0x00));
+                app.Set("language", c => ((ComboBox)c).SelectedIndex = 0);
+                try
+                {
+                    app.Click("Btn_ParametersReadParameter");
+                    Assert.Contains("无应答，请检查控制设备和主机连接状态!", Dialogs.Take());
+                }
+                finally
+                {
+                    app.Set("language", c => ((ComboBox)c).SelectedIndex = 1);
+                }
             }
         }
 
