@@ -109,7 +109,7 @@ namespace GenericHid
 		     , new daliCmd_t( 77,"77  STORE THE DTR AS SCENE 13",0x01,0x4d,false,false,true,"STORE")
 		     , new daliCmd_t( 78,"78  STORE THE DTR AS SCENE 14",0x01,0x4e,false,false,true,"STORE")
 		     , new daliCmd_t( 79,"79  STORE THE DTR AS SCENE 15",0x01,0x4f,false,false,true,"STORE")
-		     , new daliCmd_t( 80,"80  REMOVE FROM SCENE  0",0x01,0x50,false,false,true,"STORE")
+		     , new daliCmd_t( 80,"80  REMOVE FROM SCENE  0",0x01,0x50,false,false,true,"REMOVE")
 		     , new daliCmd_t( 81,"81  REMOVE FROM SCENE  1",0x01,0x51,false,false,true,"REMOVE")
 		     , new daliCmd_t( 82,"82  REMOVE FROM SCENE  2",0x01,0x52,false,false,true,"REMOVE")
 		     , new daliCmd_t( 83,"83  REMOVE FROM SCENE  3",0x01,0x53,false,false,true,"REMOVE")
@@ -369,8 +369,8 @@ namespace GenericHid
             byte byRealStatus = 0;
             byte byAnswer = 0;
 
-            // Any failure, in file access or in bus traffic, is swallowed; if a query throws after
-            // the file is opened, the writer is never closed.
+            // Any failure, in file access or in bus traffic, is shown; if a query throws after the
+            // file is opened, the writer is never closed.
             try
             {
                 string Path = Environment.CurrentDirectory;
@@ -460,7 +460,10 @@ namespace GenericHid
                 FileStream.Close();
                 FileStream.Dispose();
             }
-            catch { }
+            catch (Exception err)
+            {
+                DisplayException(Name, err);
+            }
 
         }
 

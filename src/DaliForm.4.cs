@@ -150,7 +150,7 @@ namespace GenericHid
             }
 
             timeInterval++;
-            if (timeInterval == sceneChangeTime.Value)
+            if (timeInterval >= sceneChangeTime.Value)
                 timeInterval = 0;
         }
         private void Btn_GotoScene0_Click(object sender, EventArgs e)

@@ -136,6 +136,7 @@ namespace GenericHid
 
             Label_GlobleAddressTaskInfo.Text = MessageBox.Btn_GlobalDeleteAddr_Click_Label_GlobleAddressTaskInfo_text;
             Label_GlobleAddressTaskProgressInfo.Text = "0%";
+            Pbar_GlobalTaskAdressProgress.Value = 0;
             Label_GlobleAddressTaskInfo.Visible = true;
             Label_GlobleAddressTaskProgressInfo.Visible = true;
             Pbar_GlobalTaskAdressProgress.Visible = true;

@@ -272,7 +272,8 @@ namespace GenericHid
             /*查询光源故障状态*/
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_LAMP_FAIL), out rxData, out dataFlag);
             // These status queries are yes/no questions. Any received answer frame counts as YES,
-            // and the byte's value is not examined. No answer at all means NO.
+            // and the byte's value is not examined. No answer at all means NO; anything else,
+            // such as several gear answering at once, shows nc.
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
                 Tb_GlobalQueryLampFailure.Text = "YES";
@@ -281,6 +282,11 @@ namespace GenericHid
             else if (((byte)DALI_DATA_FLAG.DALI_FRAM_NO_ANSWER) == dataFlag)
             {
                 Tb_GlobalQueryLampFailure.Text = "NO";
+                Tb_GlobalQueryLampFailure.BackColor = Control.DefaultBackColor;
+            }
+            else
+            {
+                Tb_GlobalQueryLampFailure.Text = "nc";
                 Tb_GlobalQueryLampFailure.BackColor = Control.DefaultBackColor;
             }
             Tb_GlobalQueryLampFailure.Update();
@@ -295,6 +301,10 @@ namespace GenericHid
             {
                 Tb_GlobalQueryLimitError.Text = "NO";
             }
+            else
+            {
+                Tb_GlobalQueryLimitError.Text = "nc";
+            }
             Tb_GlobalQueryLimitError.Update();
 
             /*查询上电异常状态*/
@@ -306,6 +316,10 @@ namespace GenericHid
             else if (((byte)DALI_DATA_FLAG.DALI_FRAM_NO_ANSWER) == dataFlag)
             {
                 Tb_GlobalQueryPowerOnStatus.Text = "NO";
+            }
+            else
+            {
+                Tb_GlobalQueryPowerOnStatus.Text = "nc";
             }
             Tb_GlobalQueryPowerOnStatus.Update();
 
@@ -319,6 +333,10 @@ namespace GenericHid
             {
                 Tb_GlobalQueryPowerFailureStatus.Text = "NO";
             }
+            else
+            {
+                Tb_GlobalQueryPowerFailureStatus.Text = "nc";
+            }
             Tb_GlobalQueryPowerFailureStatus.Update();
 
             /*查询重置状态*/
@@ -331,6 +349,10 @@ namespace GenericHid
             {
                 Tb_GlobalQueryResetStatus.Text = "NO";
             }
+            else
+            {
+                Tb_GlobalQueryResetStatus.Text = "nc";
+            }
             Tb_GlobalQueryResetStatus.Update();
 
             /*查询短地址丢失状态*/
@@ -342,6 +364,10 @@ namespace GenericHid
             else if (((byte)DALI_DATA_FLAG.DALI_FRAM_NO_ANSWER) == dataFlag)
             {
                 Tb_GlobalQueryMissingAddress.Text = "NO";
+            }
+            else
+            {
+                Tb_GlobalQueryMissingAddress.Text = "nc";
             }
             Tb_GlobalQueryMissingAddress.Update();
         }
@@ -642,6 +668,11 @@ namespace GenericHid
                 Tb_GlobalQueryLampFailure.Text = "NO";
                 Tb_GlobalQueryLampFailure.BackColor = Control.DefaultBackColor;
             }
+            else
+            {
+                Tb_GlobalQueryLampFailure.Text = "nc";
+                Tb_GlobalQueryLampFailure.BackColor = Control.DefaultBackColor;
+            }
         }
 
         //查询调节亮度超上下线异常状态
@@ -658,6 +689,10 @@ namespace GenericHid
             else if (((byte)DALI_DATA_FLAG.DALI_FRAM_NO_ANSWER) == dataFlag)
             {
                 Tb_GlobalQueryLimitError.Text = "NO";
+            }
+            else
+            {
+                Tb_GlobalQueryLimitError.Text = "nc";
             }
         }
 
@@ -676,6 +711,10 @@ namespace GenericHid
             {
                 Tb_GlobalQueryPowerOnStatus.Text = "NO";
             }
+            else
+            {
+                Tb_GlobalQueryPowerOnStatus.Text = "nc";
+            }
         }
 
         //查询电源失电状态
@@ -692,6 +731,10 @@ namespace GenericHid
             else if (((byte)DALI_DATA_FLAG.DALI_FRAM_NO_ANSWER) == dataFlag)
             {
                 Tb_GlobalQueryPowerFailureStatus.Text = "NO";
+            }
+            else
+            {
+                Tb_GlobalQueryPowerFailureStatus.Text = "nc";
             }
         }
 
@@ -711,6 +754,10 @@ namespace GenericHid
             {
                 Tb_GlobalQueryResetStatus.Text = "NO";
             }
+            else
+            {
+                Tb_GlobalQueryResetStatus.Text = "nc";
+            }
         }
 
         //查询短地址丢失状态
@@ -728,6 +775,10 @@ namespace GenericHid
             else if (((byte)DALI_DATA_FLAG.DALI_FRAM_NO_ANSWER) == dataFlag)
             {
                 Tb_GlobalQueryMissingAddress.Text = "NO";
+            }
+            else
+            {
+                Tb_GlobalQueryMissingAddress.Text = "nc";
             }
         }
 

@@ -878,9 +878,10 @@ namespace GenericHid
             {
 
                 //Delay to power on.
-                int m_time_tmp = (int)Nud_PageDALICMDPowerONTIME.Value;
+                int m_time_tmp = 0;
                 Invoke((MethodInvoker)delegate
                 {
+                    m_time_tmp = (int)Nud_PageDALICMDPowerONTIME.Value;
                     Lb_DALICMDLossPro.Text = "PowerONTime:" + m_time_tmp.ToString();
                     Lb_DALICMDLossPro.Update();
                 });
@@ -892,9 +893,9 @@ namespace GenericHid
                 // wait.
                 TaskLossAddrssDetect();
                 //Power off delay.
-                m_time_tmp = (int)Nud_PageDALICMDPowerOFFTIME.Value;
                 Invoke((MethodInvoker)delegate
                 {
+                    m_time_tmp = (int)Nud_PageDALICMDPowerOFFTIME.Value;
                     Lb_DALICMDLossPro.Text = "PowerOFFTime:" + m_time_tmp.ToString();
                     Lb_DALICMDLossPro.Update();
                 });
@@ -918,9 +919,12 @@ namespace GenericHid
 
         private void Btn_DALICMDLossAddrTest_Click(object sender, EventArgs e)
         {
+            // The loop never ends, so the button stays disabled: a second loop would switch the
+            // relay against the first.
+            Btn_DALICMDLossAddrTest.Enabled = false;
             Thread myNewThread = new Thread(DALIDevice_LossAddrTest);
-            // A background thread lets the endless test loop end when the app closes. The loop's
-            // label updates run on this worker thread, not on the UI thread.
+            // A background thread lets the endless test loop end when the app closes. The loop
+            // reads the spin boxes and sets the label on the UI thread.
             myNewThread.IsBackground = true;
             myNewThread.Start();
         }

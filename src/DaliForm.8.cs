@@ -154,6 +154,8 @@ namespace GenericHid
             textBox_a.Text = hScrollBar_a.Value.ToString();
             hScrollBar_color_ct_value.Minimum = minCT;
             hScrollBar_color_ct_value.Maximum = maxCT;
+            // Kept within Minimum..Maximum as in the read above; a ct of 0 shows as the minimum.
+            ct = Math.Min(Math.Max(ct, minCT), maxCT);
             hScrollBar_color_ct_value.Value = ct;
             textBox_color_ct_value.Text = ct.ToString();
 

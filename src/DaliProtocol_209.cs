@@ -303,7 +303,7 @@ namespace GenericHid
 
             // Colour temperature, minimum and maximum all come back as Kelvin rounded to 100, or 0
             // when there is no answer.
-            DTR0(226);
+            DTR0(2);
             DaliForm.dataForm.type = "AppExt DT0";
             DaliForm.dataForm.command = "QUERY COLOUR TEMPERATURE TC";
             ENABLE_DEVICE_TYPE(8);

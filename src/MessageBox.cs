@@ -527,7 +527,7 @@ namespace GenericHid
             [DllImport("user32.dll")]
             public static extern IntPtr GetWindow(IntPtr hWnd, int wCmd);
 
-            [DllImport("user32.dll")]
+            [DllImport("user32.dll", CharSet = CharSet.Unicode)]
             public static extern bool SetWindowText(IntPtr hWnd, string lpString);
 
             [DllImport("user32.dll")]

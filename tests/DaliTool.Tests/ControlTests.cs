@@ -194,6 +194,14 @@ namespace GenericHid.Tests
                 app.Set("Rbtn_GloableBroadcast", c => ((RadioButton)c).Checked = true);
                 app.Click("Btn_GlobalQueryMaxLevel");
                 Assert.Equal("nc", app.Text("Tb_GlobalQueryMaxLevel"));
+                // Both gear answer a yes/no query to broadcast at once: nc, not the last YES.
+                app.Click("Btn_GlobalQueryALL");
+                Assert.Equal("nc", app.Text("Tb_GlobalQueryPowerOnStatus"));
+                app.SelectLed(dt8);
+                app.Click("Btn_GlobalQueryPowerOnStatus");
+                app.Set("Rbtn_GloableBroadcast", c => ((RadioButton)c).Checked = true);
+                app.Click("Btn_GlobalQueryPowerOnStatus");
+                Assert.Equal("nc", app.Text("Tb_GlobalQueryPowerOnStatus"));
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -151,6 +152,16 @@ namespace GenericHid.Tests
                 Assert.EndsWith("Find Device:3", lines[0]);
                 Assert.EndsWith("Find Device:0", lines[1]);
                 Assert.Equal("Detect Device:63", app.Text("Lb_DALICMDLossPro"));
+
+                // The test runs until the program ends; a second click starts no second loop.
+                app.Set("Btn_DALICMDLossAddrTest", c => c.Visible = true);
+                app.Set("Nud_PageDALICMDPowerONTIME", c => ((NumericUpDown)c).Value = 65535);
+                app.Click("Btn_DALICMDLossAddrTest");
+                Wait.Until(() => app.Text("Lb_DALICMDLossPro") == "PowerONTime:65535");
+                app.Set("Nud_PageDALICMDPowerONTIME", c => ((NumericUpDown)c).Value = 65534);
+                app.Click("Btn_DALICMDLossAddrTest");
+                Thread.Sleep(500);
+                Assert.Equal("PowerONTime:65535", app.Text("Lb_DALICMDLossPro"));
             }
         }
 
