@@ -11,7 +11,7 @@ namespace GenericHid
     {
         #region Windows Form Designer generated code
 
-        private void InitializeComponentPart6()
+        private void InitializeColourPageAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DaliForm));
 

@@ -2,7 +2,7 @@ namespace GenericHid
 {
     partial class DaliForm
     {
-        private void InitializeComponentPart5()
+        private void InitializeAddressingAndSettings()
         {
             this.controlText.Controls.Add(this.Btn_GlobalScanAddress);
             this.controlText.Location = new System.Drawing.Point(11, 508);

@@ -2,7 +2,7 @@ namespace GenericHid
 {
     partial class DaliForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeControlPage()
         {
             //
             //Tc_GloableBroadcast

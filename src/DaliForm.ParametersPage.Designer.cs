@@ -6,7 +6,7 @@ namespace GenericHid {
         /// <summary>
         /// Command address spans 0-63, group 0-15; group starts disabled, broadcast selected.
         /// </summary>
-        private void InitializeComponentPart2() {
+        private void InitializeParametersPage() {
             this.numericUpDownDaliCommandAddress.Maximum = new decimal(new int[] {
             63,
             0,
