@@ -275,7 +275,7 @@ namespace GenericHid
         private bool[] led_flag = new bool[64];
 
         /*Curve*/
-        private byte curve = 1;
+        private byte curve = LOGCURVE;
 
         /*Color and Page btn click compare*/
         private byte dt8_page_state = 64;
@@ -395,53 +395,53 @@ namespace GenericHid
                 // The first byte is the short address shifted left one bit with the low bit set,
                 // which marks the frame as a command rather than a direct level; device 5 becomes
                 // 0x0B. Device numbers above 127 lose their top bit in the shift.
-                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (byte)(161), out byRealStatus, out byAnswer);
+                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_MAX_LEVEL, out byRealStatus, out byAnswer);
                 // An answer code of 2 is the only case treated as a valid reply here; any other
                 // code leaves that setting out of the file, so the file can hold fewer lines than
                 // queries sent.
-                if (2 == byAnswer)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "MaxLevel:" + byRealStatus.ToString() + "\n\n";
                     FileStream.WriteLine(DATA);
                 }
-                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (byte)(162), out byRealStatus, out byAnswer);
-                if (2 == byAnswer)
+                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_MIN_LEVEL, out byRealStatus, out byAnswer);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "MinLevel:" + byRealStatus.ToString() + "\n\n";
                     FileStream.WriteLine(DATA);
                 }
-                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (byte)(163), out byRealStatus, out byAnswer);
-                if (2 == byAnswer)
+                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_POWER_ON_LEVEL, out byRealStatus, out byAnswer);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "PowerOnLevel:" + byRealStatus.ToString() + "\n\n";
                     FileStream.WriteLine(DATA);
                 }
-                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (byte)(164), out byRealStatus, out byAnswer);
-                if (2 == byAnswer)
+                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_SYSTEM_FAILURE_LEVEL, out byRealStatus, out byAnswer);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "FailureLevel:" + byRealStatus.ToString() + "\n\n";
                     FileStream.WriteLine(DATA);
                 }
-                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (byte)(165), out byRealStatus, out byAnswer);
-                if (2 == byAnswer)
+                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_FADE_TIME_RATE, out byRealStatus, out byAnswer);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "FadeTime/Rate:" + byRealStatus.ToString() + "\n\n";
                     FileStream.WriteLine(DATA);
                 }
-                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (byte)(168), out byRealStatus, out byAnswer);
-                if (2 == byAnswer)
+                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_EXTEND_FADE_TIME_BASE, out byRealStatus, out byAnswer);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "ExtendFadeTime:" + byRealStatus.ToString() + "\n\n";
                     FileStream.WriteLine(DATA);
                 }
-                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (byte)(192), out byRealStatus, out byAnswer);
-                if (2 == byAnswer)
+                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), 192, out byRealStatus, out byAnswer);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "Group0-7:" + byRealStatus.ToString() + "\n\n";
                     FileStream.WriteLine(DATA);
                 }
-                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (byte)(193), out byRealStatus, out byAnswer);
-                if (2 == byAnswer)
+                WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), 193, out byRealStatus, out byAnswer);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "Group8-15:" + byRealStatus.ToString() + "\n\n";
                     FileStream.WriteLine(DATA);
@@ -451,7 +451,7 @@ namespace GenericHid
                     // Scene level queries run from 176 to 191, so scene 0 is 176 and scene 15 is
                     // 191, matching the table entries for QUERY SCENE LEVEL.
                     WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (byte)(176 + byIndex), out byRealStatus, out byAnswer);
-                    if (2 == byAnswer)
+                    if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                     {
                         DATA = "Scene" + byIndex.ToString() + ":" + byRealStatus.ToString() + "\n\n";
                         FileStream.WriteLine(DATA);
@@ -476,8 +476,8 @@ namespace GenericHid
             // 0xA9 is the COMPARE special command. Answer code 3 is accepted as well as 2, so a
             // reply that is present but not a clean byte, as when several devices answer at once,
             // still counts as a device found.
-            WriteToDali_ReturnResponse((byte)(0xA9), 0x00,out realstatus, out  realAnswer);
-            if (2 == realAnswer || 3 == realAnswer)      //有设备
+            WriteToDali_ReturnResponse(0xA9, 0x00, out realstatus, out  realAnswer);
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == realAnswer || 3 == realAnswer)      //有设备
             {
                 compareFg = true;
             }
@@ -491,8 +491,8 @@ namespace GenericHid
             byte realstatus, realAnswer;
             // 0xBB is QUERY SHORT ADDRESS in the special command range, so it is sent without any
             // device address and only a selected device answers.
-            WriteToDali_ReturnResponse((byte)(0xBB), 0x00, out realstatus, out  realAnswer);
-            if (2 == realAnswer)           //设备有短地址
+            WriteToDali_ReturnResponse(0xBB, 0x00, out realstatus, out  realAnswer);
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == realAnswer)           //设备有短地址
             {
                 // The reply is shifted right one bit to strip the low bit and leave the short
                 // address, so a reply of 0x0B stores 5.
@@ -510,8 +510,8 @@ namespace GenericHid
             // command address byte before the query is sent.
             u8Addr = (byte)((u8Addr << 1) | 0x01);
             // 0xC2 is QUERY RANDOM ADDRESS (H); the M variant below uses 0xC3.
-            WriteToDali_ReturnResponse((byte)(u8Addr), 0xC2, out realstatus, out  realAnswer);
-            if (2 == realAnswer)
+            WriteToDali_ReturnResponse(u8Addr, (UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_H, out realstatus, out  realAnswer);
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == realAnswer)
             {
                 u8Buf[0] = realstatus;
                 queryFg = true;
@@ -524,8 +524,8 @@ namespace GenericHid
             bool queryFg = false;
             byte realstatus, realAnswer;
             u8Addr = (byte)((u8Addr << 1) | 0x01);
-            WriteToDali_ReturnResponse((byte)(u8Addr), 0xC3, out realstatus, out  realAnswer);
-            if (2 == realAnswer)
+            WriteToDali_ReturnResponse(u8Addr, (UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_M, out realstatus, out  realAnswer);
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == realAnswer)
             {
                 u8Buf[0] = realstatus;
                 queryFg = true;
@@ -540,8 +540,8 @@ namespace GenericHid
             u8Addr = (byte)((u8Addr << 1) | 0x01);
             // 0x99 is QUERY DEVICE TYPE; only a reply with answer code 2 is copied into the
             // buffer.
-            WriteToDali_ReturnResponse((byte)(u8Addr), 0x99, out realstatus, out  realAnswer);
-            if (2 == realAnswer)
+            WriteToDali_ReturnResponse(u8Addr, (UInt16)DALI_CMD.DALI_CMD_QUERY_DEVICE_TYPE, out realstatus, out  realAnswer);
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == realAnswer)
             {
                 u8Buf[0] = realstatus;
                 queryFg = true;
@@ -560,8 +560,8 @@ namespace GenericHid
             WriteToDali(0xC1, 0x08);
             // A reply of any value counts as support for device type 8; the reply byte itself is
             // not kept.
-            WriteToDali_ReturnResponse((byte)(u8Addr), 0xFF, out realstatus, out  realAnswer);
-            if (2 == realAnswer)
+            WriteToDali_ReturnResponse(u8Addr, 0xFF, out realstatus, out  realAnswer);
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == realAnswer)
             {
                 queryFg = true;
         }

@@ -110,7 +110,7 @@ namespace GenericHid
         public byte DALIC_QueryDevicePresent(byte shortAddr)
         {
             byte realstatus, realAnswer;
-            WriteToDali_ReturnResponse((byte)((shortAddr << 1) | 0x01), 0x90, out realstatus, out realAnswer);
+            WriteToDali_ReturnResponse((byte)((shortAddr << 1) | 0x01), (UInt16)DALI_CMD.DALI_CMD_QUERY_STATUS, out realstatus, out realAnswer);
             return realAnswer;
         }
 
@@ -119,8 +119,8 @@ namespace GenericHid
             bool queryFg = false;
             byte realstatus, realAnswer;
             u8Addr = (byte)((u8Addr << 1) | 0x01);
-            WriteToDali_ReturnResponse((byte)(u8Addr), 0xC4, out realstatus, out  realAnswer);
-            if (2 == realAnswer)
+            WriteToDali_ReturnResponse(u8Addr, (UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_L, out realstatus, out  realAnswer);
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == realAnswer)
             {
                 u8Buf[0] = realstatus;
                 queryFg = true;

@@ -31,11 +31,11 @@ namespace GenericHid
             // A ReadAck of 2 means the device answered, and the answer comes back in WriteAck. The
             // full read only runs when this first query gets a reply. The values 1 and 3 get their
             // own messages further down.
-            if (2 == ReadAck)
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
             {
                 //Lamp failure.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 160, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_ACTUAL_LEVEL, out WriteAck, out ReadAck);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox17.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox17.Update();
@@ -46,8 +46,8 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //3.Read power on level.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 163, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_POWER_ON_LEVEL, out WriteAck, out ReadAck);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     // Assigning a NumericUpDown value outside its Minimum/Maximum throws
                     // ArgumentOutOfRangeException. The byte returned by the device has to fit the
@@ -60,8 +60,8 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //4.Read system failure.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 164, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_SYSTEM_FAILURE_LEVEL, out WriteAck, out ReadAck);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     numericUpDown4.Value = WriteAck;
                     numericUpDown4.Update();
@@ -71,8 +71,8 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //5.Read Max level.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 162, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_MIN_LEVEL, out WriteAck, out ReadAck);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     numericUpDown5.Value = WriteAck;
                     numericUpDown5.Update();
@@ -82,8 +82,8 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //6.Read Min level.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 161, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_MAX_LEVEL, out WriteAck, out ReadAck);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     numericUpDown6.Value = WriteAck;
                     numericUpDown6.Update();
@@ -93,8 +93,8 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //7.Read the delay parameter of ballast entering the low power mode.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 165, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_FADE_TIME_RATE, out WriteAck, out ReadAck);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     // Query 165 packs two values in one byte. The low nibble is the delay for
                     // entering low power mode; for example, a reply of 0x3A gives 10 here.
@@ -106,8 +106,8 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //8.Read the delay parameter of ballast exiting the low power mode.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 165, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_FADE_TIME_RATE, out WriteAck, out ReadAck);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     numericUpDown8.Value = WriteAck>> 4;
                     numericUpDown8.Update();
@@ -118,7 +118,7 @@ namespace GenericHid
                 }
                 //9.Startup percentage.
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 152, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox18.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox18.Update();
@@ -129,8 +129,8 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //10.Startup time.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 194, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_H, out WriteAck, out ReadAck);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox19.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox19.Update();
@@ -141,8 +141,8 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //11.Startup deception time.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 195, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_M, out WriteAck, out ReadAck);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox20.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox20.Update();
@@ -153,8 +153,8 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //12.Startup fade rate
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 196, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_L, out WriteAck, out ReadAck);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox21.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox21.Update();
@@ -166,7 +166,7 @@ namespace GenericHid
                 }
                 //13.Dimming curve type query.
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 192, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox22.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox22.Update();
@@ -178,7 +178,7 @@ namespace GenericHid
                 }
                 //14.Dimming curve query fade time.
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 193, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox23.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox23.Update();
@@ -190,7 +190,7 @@ namespace GenericHid
                 }
                 //15.Read LED ballast batch number.
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 176, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox24.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox24.Update();
@@ -202,7 +202,7 @@ namespace GenericHid
                 }
                 //16.Read LED ballast serial number high byte.
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 177, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox25.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox25.Update();
@@ -214,7 +214,7 @@ namespace GenericHid
                 }
                 //17.Read LED ballast number bytes.
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 178, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox26.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox26.Update();
@@ -226,7 +226,7 @@ namespace GenericHid
                 }
                 // Read LED ballast serial numbers low byte.
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 179, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox27.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox27.Update();
@@ -238,7 +238,7 @@ namespace GenericHid
                 }
                 //18.Read LED ballast hardware version number (integer).
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 180, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox28.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox28.Update();
@@ -250,7 +250,7 @@ namespace GenericHid
                 }
                 //19.Read LED ballast hardware version number (decimal).
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 181, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox29.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox29.Update();
@@ -262,7 +262,7 @@ namespace GenericHid
                 }
                 //20.Read LED light source hardware version number(integer).
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 182, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox30.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox30.Update();
@@ -274,7 +274,7 @@ namespace GenericHid
                 }
                 //21.Read LED light source hardware version number(decimal).
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 183, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox31.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox31.Update();
@@ -286,7 +286,7 @@ namespace GenericHid
                 }
                 // Read LED ballast software version number (integer).
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 184, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox32.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox32.Update();
@@ -298,7 +298,7 @@ namespace GenericHid
                 }
                 //22.Read LED ballast software version number (decimal).
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 185, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox33.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox33.Update();
@@ -310,7 +310,7 @@ namespace GenericHid
                 }
                 //LED ballast PWM frequency.
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 186, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox36.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox36.Update();
@@ -322,7 +322,7 @@ namespace GenericHid
                 }
                 //23.Read LED ballast PWM resolution.
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 187, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox34.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox34.Update();
@@ -334,7 +334,7 @@ namespace GenericHid
                 }
                 //24.Read the over temperature protection parameters.
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 188, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox37.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox37.Update();
@@ -346,7 +346,7 @@ namespace GenericHid
                 }
                 //25.Read the under-voltage protection parameters.
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 189, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox35.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox35.Update();
@@ -358,7 +358,7 @@ namespace GenericHid
                 }
                 //26.Read the over current protection parameters.
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 190, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox38.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox38.Update();
@@ -370,7 +370,7 @@ namespace GenericHid
                 }
                 //27.Read the over voltage protection parameters.
                 WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 191, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox39.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox39.Update();
@@ -381,8 +381,8 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //28.Read the low power mode state.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 144, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_STATUS, out WriteAck, out ReadAck);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox41.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox41.Update();
@@ -393,8 +393,8 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //Read power on state.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 151, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_VERSION_NUMBER, out WriteAck, out ReadAck);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox40.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox40.Update();
@@ -405,8 +405,8 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //30.Read wake up to enter low power mode state.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 153, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_DEVICE_TYPE, out WriteAck, out ReadAck);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox42.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox42.Update();
@@ -417,8 +417,8 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //Read the status of exiting low power mode after power - on wake - up.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 154, out WriteAck, out ReadAck);
-                if (2 == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_PHYSICAL_MIN_LEVEL, out WriteAck, out ReadAck);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                 {
                     textBox43.Text = string.Format("0X{0:X2}", WriteAck);
                     textBox43.Update();
@@ -435,7 +435,7 @@ namespace GenericHid
                     MessageBox.Show(MessageBox.Btn_ParametersReadParameter_Click_message2);
                 }
             }
-            else if (1 == ReadAck)
+            else if ((byte)DALI_DATA_FLAG.DALI_FRAM_NO_ANSWER == ReadAck)
             {
                 MessageBox.Show(MessageBox.Btn_ParametersReadParameter_Click_message3);
             }
@@ -572,7 +572,7 @@ namespace GenericHid
             byte WriteAck = 0;
             byte ReadAck = 0;
             WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 158, out WriteAck, out ReadAck);
-            if (2 == ReadAck)
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
             {
                 Tb_ParametersQueryOperationMode.Text = WriteAck.ToString();
             }
@@ -587,7 +587,7 @@ namespace GenericHid
             byte WriteAck = 0;
             byte ReadAck = 0;
             WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 166, out WriteAck, out ReadAck);
-            if (2 == ReadAck)
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
             {
                 Tb_ParametersQueryManufacturerSpecificMode.Text = WriteAck.ToString();
             }
@@ -603,7 +603,7 @@ namespace GenericHid
             byte WriteAck = 0;
             byte ReadAck = 0;
             WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 159, out WriteAck, out ReadAck);
-            if (2 == ReadAck)
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
             {
                 Tb_ParametersQueryLightSource.Text = WriteAck.ToString();
             }
@@ -618,7 +618,7 @@ namespace GenericHid
             byte WriteAck = 0;
             byte ReadAck = 0;
             WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 169, out WriteAck, out ReadAck);
-            if (2 == ReadAck)
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
             {
                 // Only a reply counts as YES here. Any other ReadAck, including one with no
                 // answer, is shown as NO.
@@ -637,7 +637,7 @@ namespace GenericHid
             byte ReadAck = 0;
             // Whatever byte comes back is shown as the device type.
             WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 167, out WriteAck, out ReadAck);
-            if (2 == ReadAck)
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
             {
                 Tb_ParametersQueryNextDeviceType.Text = WriteAck.ToString();
             }
@@ -742,7 +742,7 @@ namespace GenericHid
             for (i = 0; i < 64; i++)
             {
                 PresentFlg = DALIC_QueryDevicePresent((byte)(i));
-                if (2 == PresentFlg)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == PresentFlg)
                 {
                     SysSaveDALIxConfigure((byte)i);
                 }
@@ -816,15 +816,15 @@ namespace GenericHid
                     Lb_DALICMDLossPro.Update();
                 });
                 NotPresentFlg = DALIC_QueryDevicePresent((byte)(i));
-                if (2 == NotPresentFlg)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == NotPresentFlg)
                 {
                     // Here the address byte is built from the loop index as i<<1|1. For example,
                     // device 10 gives 0x15. Address_PageParameters is not used.
                     WriteToDali_ReturnResponse((byte)(i << 1 | 1), 192, out WriteAck, out ReadAck);
-                    if (2 == ReadAck)
+                    if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                     {
                         WriteToDali_ReturnResponse((byte)(i << 1 | 1), 193, out WriteAck, out ReadAck);
-                        if (2 == ReadAck)
+                        if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
                         {
                             // A device is counted only if it is present and also answers both
                             // queries 192 and 193.

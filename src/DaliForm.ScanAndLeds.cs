@@ -134,7 +134,7 @@ namespace GenericHid
             // value 254 gives 0.
             double alpha = 254 - vScrollBar1.Value;//20180403  0-255 change to 254-0 display
             double beta;
-            if (curve == 0)
+            if (curve == LINECURVE)
             {
                 // Linear view. Example: level 127 shows 127*100/253 = 50.2%.
                 beta = Math.Round((alpha * 100) / 253, 2);//20180403  (x/255)*100 change to (x/253)*100
@@ -490,7 +490,7 @@ namespace GenericHid
                 byte checkValue = DALIC_QueryDevicePresent(i);
                 // Only result 2 is shown as present (yellow). Result 3 is shown steel blue and
                 // reported, and both count as occupied in led_flag.
-                if (2 == checkValue)//at present
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == checkValue)//at present
                 {
                     Invoke((MethodInvoker)delegate { GlobalLedxButton[i].BackColor = Color.Yellow; });
                     bool dt8Flag = DALIC_QueryDT8(i);
@@ -591,7 +591,7 @@ namespace GenericHid
                 // gets an answer only from type 8 gear.
                 WriteToDali(0xC1, 0x08);
                 WriteToDali_ReturnResponse((byte)(Address_PageGloable | 0x01), 0xff, out returnData, out returnResult);
-                if (2 == returnResult)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == returnResult)
                 {
                     // The settings form is only created again when the selected address changes.
                     // Otherwise the existing instance is reused.
@@ -632,7 +632,7 @@ namespace GenericHid
             {
                 WriteToDali(0xC1, 0x08);
                 WriteToDali_ReturnResponse((byte)(Address_PageGloable | 0x01), 0xff, out returnData, out returnResult);
-                if (2 == returnResult)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == returnResult)
                 {
                     if (dt8_page_state != Address_PageGloable)
                     {
@@ -1121,7 +1121,7 @@ namespace GenericHid
         {
             byte returnData, returnResult;
             WriteToDali_ReturnResponse((byte)(Address_PageScenes | 0x01), (byte)(0xB0 | senceNum), out returnData, out returnResult);
-            if (2 == returnResult)
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == returnResult)
             {
                 // A scene level of 0xFF means the scene is not set (MASK). Any other reply enables
                 // and fills that scene.
@@ -1155,7 +1155,7 @@ namespace GenericHid
                 byte returnData, returnResult;
                 // 0x91 checks that gear answers at this address before the 16 scenes are queried.
                 WriteToDali_ReturnResponse((byte)(Address_PageScenes | 0x01), 0x91, out returnData, out returnResult);
-                if (2 == returnResult)
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == returnResult)
                 {
                     for (byte i = 0; i < 16; i++)
                     {
@@ -1163,7 +1163,7 @@ namespace GenericHid
                         senceAddOrRemove(i);
                     }
                 }
-                else if (1 == returnResult)
+                else if ((byte)DALI_DATA_FLAG.DALI_FRAM_NO_ANSWER == returnResult)
                 {
                     MessageBox.Show(MessageBox.SenceRead_Click_message2);
                 }
@@ -1185,7 +1185,7 @@ namespace GenericHid
                 ScenexLevelSettingHscrollBar[senceNum].Enabled = true;
                 ScenexLevelSettingHscrollBar[senceNum].Value = senceLightLevel[senceNum];
                 double pwScenex;
-                if (curve == 0)
+                if (curve == LINECURVE)
                 {
                     pwScenex = ScenexLevelSettingHscrollBar[senceNum].Value;
                     // Linear view divides by 254 here, so level 127 shows 50%.

@@ -251,12 +251,12 @@ namespace GenericHid
 
         private void radioButton1_CheckedChanged(object sender, EventArgs e)
         {
-            curve = 0;
+            curve = LINECURVE;
         }
 
         private void radioButton2_CheckedChanged(object sender, EventArgs e)
         {
-            curve = 1;
+            curve = LOGCURVE;
         }
         private void Btn_SetGearDimmingCurve_Click(object sender, EventArgs e)
         {
@@ -521,7 +521,7 @@ namespace GenericHid
                         });
                         byte reset_bit = tempL;
                         tempL |= (byte)(1 << (7 - i));
-                        sendSearchAddr(0xB5, (byte)tempL);
+                        sendSearchAddr(0xB5, tempL);
 
                         // On the last low bit a reply is checked once more with the bit cleared,
                         // so the final low byte is the smallest value the device still answers to.

@@ -54,31 +54,31 @@ namespace GenericHid
             packetdata += (byte)this.CB_GlobalSetExtendFade_Multiply.SelectedIndex;
             // The multiplier is shown 1-based: index 0 means 1 times the base.
             EDValue = (byte)(CB_GlobalSetExtendFade_Multiply.SelectedIndex + 1);
-            if ((byte)CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 0)
+            if (CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 0)
             {
                 // A base index of 0 always reads as 0 ms, whatever the multiplier.
                 Tb_GlobalSetExtendFadeTime.Text = packetdata.ToString() + "" + " (0ms)";
             }
-            else if ((byte)CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 1)
+            else if (CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 1)
             {
                 // A base index of 1 counts in steps of 100 ms. Multiplier index 4 gives (4+1)*100
                 // = 500 ms.
                 EDValue *= 100;
                 Tb_GlobalSetExtendFadeTime.Text = packetdata.ToString() + "" + " (" + EDValue.ToString() + "ms)";
             }
-            else if ((byte)CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 2)
+            else if (CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 2)
             {
                 // A base index of 2 counts whole seconds. Multiplier index 4 gives 5 s, and the
                 // text reads "36 (5s)".
                 Tb_GlobalSetExtendFadeTime.Text = packetdata.ToString() + "" + " (" + EDValue.ToString() + "s)";
             }
-            else if ((byte)CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 3)
+            else if (CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 3)
             {
                 // A base index of 3 counts in steps of 10 s. Multiplier index 4 gives 50 s.
                 EDValue *= 10;
                 Tb_GlobalSetExtendFadeTime.Text = packetdata.ToString() + "" + " (" + EDValue.ToString() + "s)";
             }
-            else if ((byte)CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 4)
+            else if (CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 4)
             {
                 // A base index of 4 counts minutes. Any other index leaves the text box unchanged.
                 Tb_GlobalSetExtendFadeTime.Text = packetdata.ToString() + "" + " (" + EDValue.ToString() + "min)";
@@ -98,25 +98,25 @@ namespace GenericHid
             packetdata += (byte)this.CB_GlobalSetExtendFade_Multiply.SelectedIndex;
             // The multiplier is shown 1-based, as in the base-time handler.
             EDValue = (byte)(CB_GlobalSetExtendFade_Multiply.SelectedIndex + 1);
-            if ((byte)CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 0)
+            if (CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 0)
             {
                 Tb_GlobalSetExtendFadeTime.Text = packetdata.ToString() + "" + " (0ms)";
             }
-            else if ((byte)CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 1)
+            else if (CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 1)
             {
                 EDValue *= 100;
                 Tb_GlobalSetExtendFadeTime.Text = packetdata.ToString() + "" + " (" + EDValue.ToString() + "ms)";
             }
-            else if ((byte)CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 2)
+            else if (CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 2)
             {
                 Tb_GlobalSetExtendFadeTime.Text = packetdata.ToString() + "" + " (" + EDValue.ToString() + "s)";
             }
-            else if ((byte)CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 3)
+            else if (CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 3)
             {
                 EDValue *= 10;
                 Tb_GlobalSetExtendFadeTime.Text = packetdata.ToString() + "" + " (" + EDValue.ToString() + "s)";
             }
-            else if ((byte)CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 4)
+            else if (CB_GlobalSetExtendFade_BaseTime.SelectedIndex == 4)
             {
                 Tb_GlobalSetExtendFadeTime.Text = packetdata.ToString() + "" + " (" + EDValue.ToString() + "min)";
             }

@@ -32,7 +32,7 @@ namespace GenericHid
             o.WriteToDali_ReturnResponse((byte)(addr | 0x01), cmd, out ret, out value);
 
             // A status of 2 is taken as a valid reply; anything else is reported as 255.
-            if (value == 2)
+            if (value == (byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA)
             {
                 return ret;
             }

@@ -44,7 +44,7 @@ namespace GenericHid
             byte res;
             byte ack;
             device.WriteToDali_ReturnResponse((byte)(addr | 0x01), cmd, out ack, out res);
-            return (res == 2) ? ack : (byte)0xff;
+            return (res == (byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) ? ack : (byte)0xff;
         }
 
         public void ACTIVATE(byte addr)
