@@ -25,7 +25,7 @@ namespace GenericHid
             if (radioButton_current.Checked == true)
             {
                 dali.RGBWQueryColourValue(Address_PageGloable_DT8Color, out R, out G, out B, out W, out A, out ct, out minCT, out maxCT);
-                level = dali.write_ack(Address_PageGloable_DT8Color, (byte)0xa0);
+                level = dali.write_ack(Address_PageGloable_DT8Color, (byte)DALI_CMD.DALI_CMD_QUERY_ACTUAL_LEVEL);
                 // 0xff is not shown as a level; the level slider and text keep their previous
                 // values.
                 if (level != 0xff)
@@ -111,7 +111,7 @@ namespace GenericHid
             if (radioButton_current.Checked == true)
             {
                 dali.RGBWQueryColourValue(Address_PageGloable, out R, out G, out B, out W, out A, out X, out Y, out ct, out minCT, out maxCT);
-                level = dali.write_ack(Address_PageGloable_DT8Color, (byte)0xa0);
+                level = dali.write_ack(Address_PageGloable_DT8Color, (byte)DALI_CMD.DALI_CMD_QUERY_ACTUAL_LEVEL);
                 if (level != 0xff)
                 {
                     hScrollBar_color_level.Value = level;

@@ -29,7 +29,7 @@ namespace GenericHid
             if (radioButton_current.Checked)
             {
                 dali.RGBWQueryColourValue(addr, out r, out g, out b, out w, out a, out ct, out minCT, out maxCT);
-                level = dali.write_ack(addr, 0xA0);
+                level = dali.write_ack(addr, (byte)DALI_CMD.DALI_CMD_QUERY_ACTUAL_LEVEL);
             }
             else
             {
