@@ -340,24 +340,24 @@ namespace GenericHid
             // the tool.
             try
             {
-                string Path = Environment.CurrentDirectory;
+                string AppPath = Environment.CurrentDirectory;
                 // One log file per calendar day; slashes are replaced so the date is usable as a
                 // file name.
-                string time = DateTime.Now.ToString("yyyy/MM/dd").Replace("/", "-");
-                if (!Path.EndsWith("\\")) Path += "\\"; Path += "Log\\";
-                if (!Directory.Exists(Path))
+                string FilePath = DateTime.Now.ToString("yyyy/MM/dd").Replace("/", "-");
+                if (!AppPath.EndsWith("\\")) AppPath += "\\"; AppPath += "Log\\";
+                if (!Directory.Exists(AppPath))
                 {
-                    Directory.CreateDirectory(Path);
+                    Directory.CreateDirectory(AppPath);
                 }
-                time = Path + time + ".txt";
+                FilePath = AppPath + FilePath + ".txt";
                 string Act = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
                 Act = Act + "::\n" + Action + "\n\n";
                 // Append mode, so every action of the same day lands in the same file in call
                 // order.
-                System.IO.StreamWriter FileStream = new System.IO.StreamWriter(time, true);
-                FileStream.WriteLine(Act);
-                FileStream.Close();
-                FileStream.Dispose();
+                System.IO.StreamWriter sw = new System.IO.StreamWriter(FilePath, true);
+                sw.WriteLine(Act);
+                sw.Close();
+                sw.Dispose();
             }
             catch
             { }
@@ -373,23 +373,23 @@ namespace GenericHid
             // file is opened, the writer is never closed.
             try
             {
-                string Path = Environment.CurrentDirectory;
+                string AppPath = Environment.CurrentDirectory;
                 // The time of day goes into the file name with slashes turned to dashes, so each
                 // save makes a new file and never appends; the colon-free pattern keeps the name
                 // valid on Windows.
-                string time = DateTime.Now.ToString("yyyy/MM/dd HH/mm/ss").Replace("/", "-");
-                if (!Path.EndsWith("\\")) Path += "\\"; Path += "Log\\";
-                if (!Directory.Exists(Path))
+                string FilePath = DateTime.Now.ToString("yyyy/MM/dd HH/mm/ss").Replace("/", "-");
+                if (!AppPath.EndsWith("\\")) AppPath += "\\"; AppPath += "Log\\";
+                if (!Directory.Exists(AppPath))
                 {
-                    Directory.CreateDirectory(Path);
+                    Directory.CreateDirectory(AppPath);
                 }
                 // The device number is joined straight after the time with no separator, giving
                 // names such as "2024-01-02 03-04-05Device7.txt".
-                time = Path + time;
-                time = time + "Device" + byDeviceNumber.ToString() + ".txt";
+                FilePath = AppPath + FilePath;
+                FilePath = FilePath + "Device" + byDeviceNumber.ToString() + ".txt";
                 // Opened with append false, so a file of the same name is overwritten rather than
                 // extended.
-                System.IO.StreamWriter FileStream = new System.IO.StreamWriter(time, false);
+                System.IO.StreamWriter sw = new System.IO.StreamWriter(FilePath, false);
                 string DATA;
 
                 // The first byte is the short address shifted left one bit with the low bit set,
@@ -402,49 +402,49 @@ namespace GenericHid
                 if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "MaxLevel:" + byRealStatus.ToString() + "\n\n";
-                    FileStream.WriteLine(DATA);
+                    sw.WriteLine(DATA);
                 }
                 WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_MIN_LEVEL, out byRealStatus, out byAnswer);
                 if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "MinLevel:" + byRealStatus.ToString() + "\n\n";
-                    FileStream.WriteLine(DATA);
+                    sw.WriteLine(DATA);
                 }
                 WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_POWER_ON_LEVEL, out byRealStatus, out byAnswer);
                 if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "PowerOnLevel:" + byRealStatus.ToString() + "\n\n";
-                    FileStream.WriteLine(DATA);
+                    sw.WriteLine(DATA);
                 }
                 WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_SYSTEM_FAILURE_LEVEL, out byRealStatus, out byAnswer);
                 if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "FailureLevel:" + byRealStatus.ToString() + "\n\n";
-                    FileStream.WriteLine(DATA);
+                    sw.WriteLine(DATA);
                 }
                 WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_FADE_TIME_RATE, out byRealStatus, out byAnswer);
                 if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "FadeTime/Rate:" + byRealStatus.ToString() + "\n\n";
-                    FileStream.WriteLine(DATA);
+                    sw.WriteLine(DATA);
                 }
                 WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_EXTEND_FADE_TIME_BASE, out byRealStatus, out byAnswer);
                 if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "ExtendFadeTime:" + byRealStatus.ToString() + "\n\n";
-                    FileStream.WriteLine(DATA);
+                    sw.WriteLine(DATA);
                 }
                 WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), 192, out byRealStatus, out byAnswer);
                 if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "Group0-7:" + byRealStatus.ToString() + "\n\n";
-                    FileStream.WriteLine(DATA);
+                    sw.WriteLine(DATA);
                 }
                 WriteToDali_ReturnResponse((byte)(byDeviceNumber << 1 | 1), 193, out byRealStatus, out byAnswer);
                 if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                 {
                     DATA = "Group8-15:" + byRealStatus.ToString() + "\n\n";
-                    FileStream.WriteLine(DATA);
+                    sw.WriteLine(DATA);
                 }
                 for (byte byIndex = 0; byIndex < 16; byIndex++)
                 {
@@ -454,11 +454,11 @@ namespace GenericHid
                     if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == byAnswer)
                     {
                         DATA = "Scene" + byIndex.ToString() + ":" + byRealStatus.ToString() + "\n\n";
-                        FileStream.WriteLine(DATA);
+                        sw.WriteLine(DATA);
                     }
                 }
-                FileStream.Close();
-                FileStream.Dispose();
+                sw.Close();
+                sw.Dispose();
             }
             catch (Exception err)
             {

@@ -23,21 +23,21 @@ namespace GenericHid
                 return;
             }
             // Address.
-            byte WriteAck, ReadAck;
+            byte answer, flag;
             // Address_PageParameters holds the target already shifted left one bit, so OR-ing in 1
             // marks the frame as a command rather than a direct level. The same rule applies to
             // every send in this file.
-            WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 145, out WriteAck, out ReadAck);
-            // A ReadAck of 2 means the device answered, and the answer comes back in WriteAck. The
+            WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 145, out answer, out flag);
+            // A flag of 2 means the device answered, and the answer byte comes back in answer. The
             // full read only runs when this first query gets a reply. The values 1 and 3 get their
             // own messages further down.
-            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
             {
                 //Lamp failure.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_ACTUAL_LEVEL, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_ACTUAL_LEVEL, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox17.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox17.Text = string.Format("0X{0:X2}", answer);
                     textBox17.Update();
                 }
                 else
@@ -46,13 +46,13 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //3.Read power on level.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_POWER_ON_LEVEL, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_POWER_ON_LEVEL, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
                     // Assigning a NumericUpDown value outside its Minimum/Maximum throws
                     // ArgumentOutOfRangeException. The byte returned by the device has to fit the
                     // control's range.
-                    numericUpDown3.Value = WriteAck;
+                    numericUpDown3.Value = answer;
                     numericUpDown3.Update();
                 }
                 else
@@ -60,10 +60,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //4.Read system failure.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_SYSTEM_FAILURE_LEVEL, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_SYSTEM_FAILURE_LEVEL, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    numericUpDown4.Value = WriteAck;
+                    numericUpDown4.Value = answer;
                     numericUpDown4.Update();
                 }
                 else
@@ -71,10 +71,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //5.Read Max level.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_MIN_LEVEL, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_MIN_LEVEL, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    numericUpDown5.Value = WriteAck;
+                    numericUpDown5.Value = answer;
                     numericUpDown5.Update();
                 }
                 else
@@ -82,10 +82,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //6.Read Min level.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_MAX_LEVEL, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_MAX_LEVEL, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    numericUpDown6.Value = WriteAck;
+                    numericUpDown6.Value = answer;
                     numericUpDown6.Update();
                 }
                 else
@@ -93,12 +93,12 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //7.Read the delay parameter of ballast entering the low power mode.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_FADE_TIME_RATE, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_FADE_TIME_RATE, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
                     // Query 165 packs two values in one byte. The low nibble is the delay for
                     // entering low power mode; for example, a reply of 0x3A gives 10 here.
-                    numericUpDown7.Value = WriteAck & 0x0f;
+                    numericUpDown7.Value = answer & 0x0f;
                     numericUpDown7.Update();
                 }
                 else
@@ -106,10 +106,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //8.Read the delay parameter of ballast exiting the low power mode.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_FADE_TIME_RATE, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_FADE_TIME_RATE, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    numericUpDown8.Value = WriteAck>> 4;
+                    numericUpDown8.Value = answer>> 4;
                     numericUpDown8.Update();
                 }
                 else
@@ -117,10 +117,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //9.Startup percentage.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 152, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 152, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox18.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox18.Text = string.Format("0X{0:X2}", answer);
                     textBox18.Update();
                 }
                 else
@@ -129,10 +129,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //10.Startup time.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_H, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_H, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox19.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox19.Text = string.Format("0X{0:X2}", answer);
                     textBox19.Update();
                 }
                 else
@@ -141,10 +141,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //11.Startup deception time.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_M, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_M, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox20.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox20.Text = string.Format("0X{0:X2}", answer);
                     textBox20.Update();
                 }
                 else
@@ -153,10 +153,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //12.Startup fade rate
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_L, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_L, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox21.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox21.Text = string.Format("0X{0:X2}", answer);
                     textBox21.Update();
                 }
                 else
@@ -165,10 +165,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //13.Dimming curve type query.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 192, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 192, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox22.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox22.Text = string.Format("0X{0:X2}", answer);
                     textBox22.Update();
                 }
                 else
@@ -177,10 +177,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //14.Dimming curve query fade time.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 193, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 193, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox23.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox23.Text = string.Format("0X{0:X2}", answer);
                     textBox23.Update();
                 }
                 else
@@ -189,10 +189,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //15.Read LED ballast batch number.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 176, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 176, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox24.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox24.Text = string.Format("0X{0:X2}", answer);
                     textBox24.Update();
                 }
                 else
@@ -201,10 +201,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //16.Read LED ballast serial number high byte.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 177, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 177, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox25.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox25.Text = string.Format("0X{0:X2}", answer);
                     textBox25.Update();
                 }
                 else
@@ -213,10 +213,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //17.Read LED ballast number bytes.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 178, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 178, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox26.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox26.Text = string.Format("0X{0:X2}", answer);
                     textBox26.Update();
                 }
                 else
@@ -225,10 +225,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 // Read LED ballast serial numbers low byte.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 179, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 179, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox27.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox27.Text = string.Format("0X{0:X2}", answer);
                     textBox27.Update();
                 }
                 else
@@ -237,10 +237,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //18.Read LED ballast hardware version number (integer).
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 180, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 180, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox28.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox28.Text = string.Format("0X{0:X2}", answer);
                     textBox28.Update();
                 }
                 else
@@ -249,10 +249,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //19.Read LED ballast hardware version number (decimal).
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 181, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 181, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox29.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox29.Text = string.Format("0X{0:X2}", answer);
                     textBox29.Update();
                 }
                 else
@@ -261,10 +261,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //20.Read LED light source hardware version number(integer).
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 182, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 182, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox30.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox30.Text = string.Format("0X{0:X2}", answer);
                     textBox30.Update();
                 }
                 else
@@ -273,10 +273,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //21.Read LED light source hardware version number(decimal).
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 183, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 183, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox31.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox31.Text = string.Format("0X{0:X2}", answer);
                     textBox31.Update();
                 }
                 else
@@ -285,10 +285,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 // Read LED ballast software version number (integer).
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 184, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 184, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox32.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox32.Text = string.Format("0X{0:X2}", answer);
                     textBox32.Update();
                 }
                 else
@@ -297,10 +297,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //22.Read LED ballast software version number (decimal).
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 185, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 185, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox33.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox33.Text = string.Format("0X{0:X2}", answer);
                     textBox33.Update();
                 }
                 else
@@ -309,10 +309,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //LED ballast PWM frequency.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 186, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 186, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox36.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox36.Text = string.Format("0X{0:X2}", answer);
                     textBox36.Update();
                 }
                 else
@@ -321,10 +321,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //23.Read LED ballast PWM resolution.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 187, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 187, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox34.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox34.Text = string.Format("0X{0:X2}", answer);
                     textBox34.Update();
                 }
                 else
@@ -333,10 +333,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //24.Read the over temperature protection parameters.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 188, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 188, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox37.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox37.Text = string.Format("0X{0:X2}", answer);
                     textBox37.Update();
                 }
                 else
@@ -345,10 +345,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //25.Read the under-voltage protection parameters.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 189, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 189, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox35.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox35.Text = string.Format("0X{0:X2}", answer);
                     textBox35.Update();
                 }
                 else
@@ -357,10 +357,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //26.Read the over current protection parameters.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 190, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 190, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox38.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox38.Text = string.Format("0X{0:X2}", answer);
                     textBox38.Update();
                 }
                 else
@@ -369,10 +369,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //27.Read the over voltage protection parameters.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 191, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 191, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox39.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox39.Text = string.Format("0X{0:X2}", answer);
                     textBox39.Update();
                 }
                 else
@@ -381,10 +381,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //28.Read the low power mode state.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_STATUS, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_STATUS, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox41.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox41.Text = string.Format("0X{0:X2}", answer);
                     textBox41.Update();
                 }
                 else
@@ -393,10 +393,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //Read power on state.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_VERSION_NUMBER, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_VERSION_NUMBER, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox40.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox40.Text = string.Format("0X{0:X2}", answer);
                     textBox40.Update();
                 }
                 else
@@ -405,10 +405,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //30.Read wake up to enter low power mode state.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_DEVICE_TYPE, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_DEVICE_TYPE, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox42.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox42.Text = string.Format("0X{0:X2}", answer);
                     textBox42.Update();
                 }
                 else
@@ -417,10 +417,10 @@ namespace GenericHid
                     noAnswerFg = true;
                 }
                 //Read the status of exiting low power mode after power - on wake - up.
-                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_PHYSICAL_MIN_LEVEL, out WriteAck, out ReadAck);
-                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), (UInt16)DALI_CMD.DALI_CMD_QUERY_PHYSICAL_MIN_LEVEL, out answer, out flag);
+                if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                 {
-                    textBox43.Text = string.Format("0X{0:X2}", WriteAck);
+                    textBox43.Text = string.Format("0X{0:X2}", answer);
                     textBox43.Update();
                 }
                 else
@@ -435,11 +435,11 @@ namespace GenericHid
                     MessageBox.Show(MessageBox.Btn_ParametersReadParameter_Click_message2);
                 }
             }
-            else if ((byte)DALI_DATA_FLAG.DALI_FRAM_NO_ANSWER == ReadAck)
+            else if ((byte)DALI_DATA_FLAG.DALI_FRAM_NO_ANSWER == flag)
             {
                 MessageBox.Show(MessageBox.Btn_ParametersReadParameter_Click_message3);
             }
-            else if (3 == ReadAck)
+            else if (3 == flag)
             {
                 MessageBox.Show(MessageBox.Btn_ParametersReadParameter_Click_message4);
 
@@ -569,12 +569,12 @@ namespace GenericHid
 
         private void Btn_ParametersQueryOperationMode_Click(object sender, EventArgs e)
         {
-            byte WriteAck = 0;
-            byte ReadAck = 0;
-            WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 158, out WriteAck, out ReadAck);
-            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+            byte answer = 0;
+            byte flag = 0;
+            WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 158, out answer, out flag);
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
             {
-                Tb_ParametersQueryOperationMode.Text = WriteAck.ToString();
+                Tb_ParametersQueryOperationMode.Text = answer.ToString();
             }
             else
             {
@@ -584,12 +584,12 @@ namespace GenericHid
 
         private void Btn_ParametersQueryManufactureSpecificMode_Click(object sender, EventArgs e)
         {
-            byte WriteAck = 0;
-            byte ReadAck = 0;
-            WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 166, out WriteAck, out ReadAck);
-            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+            byte answer = 0;
+            byte flag = 0;
+            WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 166, out answer, out flag);
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
             {
-                Tb_ParametersQueryManufacturerSpecificMode.Text = WriteAck.ToString();
+                Tb_ParametersQueryManufacturerSpecificMode.Text = answer.ToString();
             }
             else
             {
@@ -600,12 +600,12 @@ namespace GenericHid
 
         private void Btn_ParametersQueryLightSource_Click(object sender, EventArgs e)
         {
-            byte WriteAck = 0;
-            byte ReadAck = 0;
-            WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 159, out WriteAck, out ReadAck);
-            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+            byte answer = 0;
+            byte flag = 0;
+            WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 159, out answer, out flag);
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
             {
-                Tb_ParametersQueryLightSource.Text = WriteAck.ToString();
+                Tb_ParametersQueryLightSource.Text = answer.ToString();
             }
             else
             {
@@ -615,12 +615,12 @@ namespace GenericHid
 
         private void Btn_ParametersQueryControlGearFailure_Click(object sender, EventArgs e)
         {
-            byte WriteAck = 0;
-            byte ReadAck = 0;
-            WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 169, out WriteAck, out ReadAck);
-            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+            byte answer = 0;
+            byte flag = 0;
+            WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 169, out answer, out flag);
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
             {
-                // Only a reply counts as YES here. Any other ReadAck, including one with no
+                // Only a reply counts as YES here. Any other flag, including one with no
                 // answer, is shown as NO.
                 Tb_ParametersQueryControlGearFailure.Text = "YES";
             }
@@ -633,13 +633,13 @@ namespace GenericHid
 
         private void Btn_QueryNextDeviceType_Click(object sender, EventArgs e)
         {
-            byte WriteAck = 0;
-            byte ReadAck = 0;
+            byte answer = 0;
+            byte flag = 0;
             // Whatever byte comes back is shown as the device type.
-            WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 167, out WriteAck, out ReadAck);
-            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+            WriteToDali_ReturnResponse((byte)(Address_PageParameters | 1), 167, out answer, out flag);
+            if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
             {
-                Tb_ParametersQueryNextDeviceType.Text = WriteAck.ToString();
+                Tb_ParametersQueryNextDeviceType.Text = answer.ToString();
             }
             else
             {
@@ -802,8 +802,8 @@ namespace GenericHid
         public void TaskLossAddrssDetect()
         {
             string tmp;
-            byte WriteAck = 0;
-            byte ReadAck = 0;
+            byte answer = 0;
+            byte flag = 0;
             byte NotPresentFlg = 0;
             int SearchDeviceNum = 0;
             int i;
@@ -820,11 +820,11 @@ namespace GenericHid
                 {
                     // Here the address byte is built from the loop index as i<<1|1. For example,
                     // device 10 gives 0x15. Address_PageParameters is not used.
-                    WriteToDali_ReturnResponse((byte)(i << 1 | 1), 192, out WriteAck, out ReadAck);
-                    if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                    WriteToDali_ReturnResponse((byte)(i << 1 | 1), 192, out answer, out flag);
+                    if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                     {
-                        WriteToDali_ReturnResponse((byte)(i << 1 | 1), 193, out WriteAck, out ReadAck);
-                        if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == ReadAck)
+                        WriteToDali_ReturnResponse((byte)(i << 1 | 1), 193, out answer, out flag);
+                        if ((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA == flag)
                         {
                             // A device is counted only if it is present and also answers both
                             // queries 192 and 193.

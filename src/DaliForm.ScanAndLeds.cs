@@ -181,7 +181,6 @@ namespace GenericHid
             ulong longRandomAddr;
             bool flagScanSuccess = false;
             byte shortAddrCnt = 0;
-            byte replyDetAddr;
             int failCnt;
             byte scanFailCnt = 0;
 

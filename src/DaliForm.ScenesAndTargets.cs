@@ -249,12 +249,12 @@ namespace GenericHid
             System.Threading.Thread.Sleep(25);
         }
 
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void Rbt_ScenesLinearCurve_CheckedChanged(object sender, EventArgs e)
         {
             curve = LINECURVE;
         }
 
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void Rbt_ScenesLogCurve_CheckedChanged(object sender, EventArgs e)
         {
             curve = LOGCURVE;
         }

@@ -57,7 +57,7 @@ namespace GenericHid
             this.Rbt_ScenesLinearCurve.TabStop = true;
             this.Rbt_ScenesLinearCurve.Text = "Linear curve";
             this.Rbt_ScenesLinearCurve.UseVisualStyleBackColor = true;
-            this.Rbt_ScenesLinearCurve.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.Rbt_ScenesLinearCurve.CheckedChanged += new System.EventHandler(this.Rbt_ScenesLinearCurve_CheckedChanged);
 
             this.Rbt_ScenesLogCurve.AutoSize = true;
             this.Rbt_ScenesLogCurve.Checked = true;
@@ -69,7 +69,7 @@ namespace GenericHid
             this.Rbt_ScenesLogCurve.TabStop = true;
             this.Rbt_ScenesLogCurve.Text = "Logarithmic curve";
             this.Rbt_ScenesLogCurve.UseVisualStyleBackColor = true;
-            this.Rbt_ScenesLogCurve.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.Rbt_ScenesLogCurve.CheckedChanged += new System.EventHandler(this.Rbt_ScenesLogCurve_CheckedChanged);
 
             this.label97.AutoSize = true;
             this.label97.Location = new System.Drawing.Point(913, 356);

@@ -2,15 +2,15 @@ namespace GenericHid
 {
     public class DaliProtocol_102
     {
-        protected DaliForm o;
+        protected DaliForm device;
         public DaliProtocol_102(DaliForm _device)
         {
-            o = _device;
+            device = _device;
         }
         protected void write(byte addr, byte cmd)
         {
            
-            o.WriteToDali(addr, cmd);
+            device.WriteToDali(addr, cmd);
 
         }
         /// <summary>
@@ -20,7 +20,7 @@ namespace GenericHid
         protected byte write_ack(byte addr, byte cmd, out byte res)
         {
             byte value;
-            o.WriteToDali_ReturnResponse((byte)(addr | 0x01), cmd, out res, out value);
+            device.WriteToDali_ReturnResponse((byte)(addr | 0x01), cmd, out res, out value);
           
             return value;
 
@@ -29,7 +29,7 @@ namespace GenericHid
         {
             byte value, ret;
 
-            o.WriteToDali_ReturnResponse((byte)(addr | 0x01), cmd, out ret, out value);
+            device.WriteToDali_ReturnResponse((byte)(addr | 0x01), cmd, out ret, out value);
 
             // A status of 2 is taken as a valid reply; anything else is reported as 255.
             if (value == (byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA)

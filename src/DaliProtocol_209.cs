@@ -9,12 +9,9 @@ namespace GenericHid
     /// </summary>
     public class DaliProtocol_209 : DaliProtocol_102
     {
-        protected DaliForm device;
-
         public DaliProtocol_209(DaliForm _device)
             : base(_device)
         {
-            device = _device;
         }
 
         /// <summary>
