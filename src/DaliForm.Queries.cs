@@ -39,7 +39,7 @@ namespace GenericHid
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_ACTUAL_LEVEL), out rxData, out dataFlag);
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
-                Tb_GlobalQueryActualLevel.Text = ((int)rxData).ToString();
+                Tb_GlobalQueryActualLevel.Text = rxData.ToString();
             }
             else
             {
@@ -53,7 +53,7 @@ namespace GenericHid
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_PHYSICAL_MIN_LEVEL), out rxData, out dataFlag);
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
-                Tb_GlobalQueryPhysicalMinLevel.Text = ((int)rxData).ToString();
+                Tb_GlobalQueryPhysicalMinLevel.Text = rxData.ToString();
             }
             else
             {
@@ -65,7 +65,7 @@ namespace GenericHid
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_MAX_LEVEL), out rxData, out dataFlag);
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
-                Tb_GlobalQueryMaxLevel.Text = ((int)rxData).ToString();
+                Tb_GlobalQueryMaxLevel.Text = rxData.ToString();
             }
             else
             {
@@ -77,7 +77,7 @@ namespace GenericHid
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_POWER_ON_LEVEL), out rxData, out dataFlag);
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
-                Tb_GlobalQueryPowerOnLevel.Text = ((int)rxData).ToString();
+                Tb_GlobalQueryPowerOnLevel.Text = rxData.ToString();
             }
             else
             {
@@ -90,7 +90,7 @@ namespace GenericHid
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_MIN_LEVEL), out rxData, out dataFlag);
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
-                Tb_GlobalQueryMinLevel.Text = ((int)rxData).ToString();
+                Tb_GlobalQueryMinLevel.Text = rxData.ToString();
             }
             else
             {
@@ -102,7 +102,7 @@ namespace GenericHid
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_SYSTEM_FAILURE_LEVEL), out rxData, out dataFlag);
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
-                Tb_GlobalQueryFailureLevel.Text = ((int)rxData).ToString();
+                Tb_GlobalQueryFailureLevel.Text = rxData.ToString();
             }
             else
             {
@@ -197,7 +197,7 @@ namespace GenericHid
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_DEVICE_TYPE), out rxData, out dataFlag);
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
-                Tb_GlobalQueryDeviceType.Text = ((int)rxData).ToString();
+                Tb_GlobalQueryDeviceType.Text = rxData.ToString();
             }
             else
             {
@@ -230,35 +230,35 @@ namespace GenericHid
             Tb_GlobalQueryStatus.Update();
 
             /*查询驱动随机地址*/
-            byte rxData_ShortAddr, rxData_1, rxData_2;
-            byte dataFlag_ShortAddr, dataFlag_1, dataFlag_2;
+            byte rxData_H, rxData_M, rxData_L;
+            byte dataFlag_H, dataFlag_M, dataFlag_L;
 
-            rxData_ShortAddr = 0;
-            rxData_1 = 0;
-            rxData_2 = 0;
-            dataFlag_ShortAddr = 0;
-            dataFlag_1 = 0;
-            dataFlag_2 = 0;
+            rxData_H = 0;
+            rxData_M = 0;
+            rxData_L = 0;
+            dataFlag_H = 0;
+            dataFlag_M = 0;
+            dataFlag_L = 0;
 
             // The random address is read as three separate byte queries: high, middle, then low.
-            WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_H), out rxData_ShortAddr, out dataFlag_ShortAddr);
+            WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_H), out rxData_H, out dataFlag_H);
             // Keeps 50 ms between successive frames on the bus.
             Thread.Sleep(50);
-            WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_M), out rxData_1, out dataFlag_1);
+            WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_M), out rxData_M, out dataFlag_M);
             Thread.Sleep(50);
-            WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_L), out rxData_2, out dataFlag_2);
+            WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_L), out rxData_L, out dataFlag_L);
             Thread.Sleep(50);
             // The address is shown only when all three bytes were answered. A partial answer shows
             // "nc" rather than a mixed value.
-            if ((((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag_ShortAddr) && (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag_1) && (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag_2))
+            if ((((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag_H) && (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag_M) && (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag_L))
             {
                 // Packs the bytes as H<<16 | M<<8 | L. For example, 0x12, 0x34, 0x56 give
                 // 0x123456.
-                LongAddr = ((uint)rxData_ShortAddr);
+                LongAddr = rxData_H;
                 LongAddr <<= 8;
-                LongAddr += ((uint)rxData_1);
+                LongAddr += rxData_M;
                 LongAddr <<= 8;
-                LongAddr += ((uint)rxData_2);
+                LongAddr += rxData_L;
                 // "X" adds no zero padding, so leading zero bytes are dropped. For example, 0x00,
                 // 0x0A, 0x0B shows as "0xA0B".
                 Tb_GlobalQueryRandomAddress.Text = "0x" + LongAddr.ToString("X");
@@ -381,7 +381,7 @@ namespace GenericHid
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_ACTUAL_LEVEL), out rxData, out dataFlag);
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
-                Tb_GlobalQueryActualLevel.Text = ((int)rxData).ToString();
+                Tb_GlobalQueryActualLevel.Text = rxData.ToString();
             }
             else
             {
@@ -398,7 +398,7 @@ namespace GenericHid
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_PHYSICAL_MIN_LEVEL), out rxData, out dataFlag);
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
-                Tb_GlobalQueryPhysicalMinLevel.Text = ((int)rxData).ToString();
+                Tb_GlobalQueryPhysicalMinLevel.Text = rxData.ToString();
             }
             else
             {
@@ -415,7 +415,7 @@ namespace GenericHid
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_MAX_LEVEL), out rxData, out dataFlag);
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
-                Tb_GlobalQueryMaxLevel.Text = ((int)rxData).ToString();
+                Tb_GlobalQueryMaxLevel.Text = rxData.ToString();
             }
             else
             {
@@ -432,7 +432,7 @@ namespace GenericHid
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_POWER_ON_LEVEL), out rxData, out dataFlag);
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
-                Tb_GlobalQueryPowerOnLevel.Text = ((int)rxData).ToString();
+                Tb_GlobalQueryPowerOnLevel.Text = rxData.ToString();
             }
             else
             {
@@ -449,7 +449,7 @@ namespace GenericHid
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_MIN_LEVEL), out rxData, out dataFlag);
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
-                Tb_GlobalQueryMinLevel.Text = ((int)rxData).ToString();
+                Tb_GlobalQueryMinLevel.Text = rxData.ToString();
             }
             else
             {
@@ -466,7 +466,7 @@ namespace GenericHid
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_SYSTEM_FAILURE_LEVEL), out rxData, out dataFlag);
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
-                Tb_GlobalQueryFailureLevel.Text = ((int)rxData).ToString();
+                Tb_GlobalQueryFailureLevel.Text = rxData.ToString();
             }
             else
             {
@@ -571,7 +571,7 @@ namespace GenericHid
             WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_DEVICE_TYPE), out rxData, out dataFlag);
             if (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag)
             {
-                Tb_GlobalQueryDeviceType.Text = ((int)rxData).ToString();
+                Tb_GlobalQueryDeviceType.Text = rxData.ToString();
             }
             else
             {
@@ -618,31 +618,31 @@ namespace GenericHid
         //查询驱动随机地址
         private void Btn_GlobalQueryRandomAddr_Click(object sender, EventArgs e)
         {
-            byte rxData_ShortAddr, rxData_1, rxData_2;
-            byte dataFlag_ShortAddr, dataFlag_1, dataFlag_2;
+            byte rxData_H, rxData_M, rxData_L;
+            byte dataFlag_H, dataFlag_M, dataFlag_L;
             uint rxRandomAddr;
 
-            rxData_ShortAddr = 0;
-            rxData_1 = 0;
-            rxData_2 = 0;
-            dataFlag_ShortAddr = 0;
-            dataFlag_1 = 0;
-            dataFlag_2 = 0;
+            rxData_H = 0;
+            rxData_M = 0;
+            rxData_L = 0;
+            dataFlag_H = 0;
+            dataFlag_M = 0;
+            dataFlag_L = 0;
 
-            WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_H), out rxData_ShortAddr, out dataFlag_ShortAddr);
+            WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_H), out rxData_H, out dataFlag_H);
             Thread.Sleep(50);
-            WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_M), out rxData_1, out dataFlag_1);
+            WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_M), out rxData_M, out dataFlag_M);
             Thread.Sleep(50);
-            WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_L), out rxData_2, out dataFlag_2);
+            WriteToDali_ReturnResponse((byte)(Address_PageGloable | 1), ((UInt16)DALI_CMD.DALI_CMD_QUERY_RANDOM_ADDR_L), out rxData_L, out dataFlag_L);
             Thread.Sleep(50);
-            if ((((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag_ShortAddr) && (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag_1) && (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag_2))
+            if ((((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag_H) && (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag_M) && (((byte)DALI_DATA_FLAG.DALI_FRAM_RX_DATA) == dataFlag_L))
             {
                 // For example, H=0xAB, M=0x00, L=0x01 gives 0xAB0001.
-                rxRandomAddr = ((uint)rxData_ShortAddr);
+                rxRandomAddr = rxData_H;
                 rxRandomAddr <<= 8;
-                rxRandomAddr += ((uint)rxData_1);
+                rxRandomAddr += rxData_M;
                 rxRandomAddr <<= 8;
-                rxRandomAddr += ((uint)rxData_2);
+                rxRandomAddr += rxData_L;
                 Tb_GlobalQueryRandomAddress.Text = "0x" + rxRandomAddr.ToString("X");
             }
             else

@@ -5,7 +5,7 @@ using Xunit;
 namespace GenericHid.Tests
 {
     /// <summary>
-    /// S1 and the link to the master: start, flags of the answers, a lost and a missing master.
+    /// Start and the link to the master: flags of the answers, a lost and a missing master.
     /// </summary>
     public class StartTests
     {
