@@ -102,7 +102,7 @@ namespace GenericHid
         /// through the colour address, and scene levels through Address_PageGloable with the low
         /// bit set.
         /// </summary>
-        private void button_color_read_Click1(object sender, EventArgs e)
+        private void button_color_read_xy_Click(object sender, EventArgs e)
         {
             byte index;
             int level;
@@ -210,7 +210,7 @@ namespace GenericHid
         /// <summary>
         /// Same as the write above, plus chromaticity X and Y. It shows no confirmation message.
         /// </summary>
-        private void button_color_write_Click1(object sender, EventArgs e)
+        private void button_color_write_xy_Click(object sender, EventArgs e)
         {
             byte index;
             int level;

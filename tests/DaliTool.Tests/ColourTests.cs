@@ -76,11 +76,11 @@ namespace GenericHid.Tests
                 // The read with x and y shows the live colour temperature, not the last scene's,
                 // and an empty scene's temperature at the slider's minimum.
                 app.Set("radioButton_current", c => ((RadioButton)c).Checked = true);
-                app.Call("button_color_read_Click1", null, EventArgs.Empty);
+                app.Call("button_color_read_xy_Click", null, EventArgs.Empty);
                 Assert.Equal("4000", app.Text("textBox_color_ct_value"));
                 app.Set("radioButton_scene", c => ((RadioButton)c).Checked = true);
                 app.Set("comboBox_scene", c => ((ComboBox)c).SelectedIndex = 9);
-                app.Call("button_color_read_Click1", null, EventArgs.Empty);
+                app.Call("button_color_read_xy_Click", null, EventArgs.Empty);
                 Assert.Equal(2700, app.Get<HScrollBar>("hScrollBar_color_ct_value").Value);
             }
         }
